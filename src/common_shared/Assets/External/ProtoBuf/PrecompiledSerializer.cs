@@ -1,0 +1,930 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class PrecompiledSerializer : TypeModel {
+    private static global::BPProtocol.ResultPacket Read(global::BPProtocol.ResultPacket obj, ProtoReader reader)
+    {
+        global::BPProtocol.RequestErrorType ErrorType = default(global::BPProtocol.RequestErrorType);
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            SubItemToken token;
+            switch (num)
+            {
+                case 1:
+                    bool IsSuccess;
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::BPProtocol.ResultPacket(), reader);
+                    IsSuccess = reader.ReadBoolean();
+                    obj.IsSuccess = IsSuccess;
+                    continue;
+                case 2:
+                    int num2;
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::BPProtocol.ResultPacket(), reader);
+                    num2 = reader.ReadInt32();
+                    if (num2 == 0)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GameProcessException;
+                    }
+                    else if (num2 == 1)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.PlayerProcessException;
+                    }
+                    else if (num2 == 2)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.LogicProcessException;
+                    }
+                    else if (num2 == 3)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.HouseException;
+                    }
+                    else if (num2 == 4)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.BattleException;
+                    }
+                    else if (num2 == 11)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.UnKnownDeviceNotSendTicket;
+                    }
+                    else if (num2 == 12)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.NeedServerError;
+                    }
+                    else if (num2 == 101)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.TimeValidateFailed;
+                    }
+                    else if (num2 == 102)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.XorValidateFailed;
+                    }
+                    else if (num2 == 103)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.PacketSignValidateFailed;
+                    }
+                    else if (num2 == 201)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.LoginAccountNotExist;
+                    }
+                    else if (num2 == 202)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.LoginUserInputCheckValidationFailed;
+                    }
+                    else if (num2 == 251)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.RequestLoginUserAndSecurityTokenIsInvalid;
+                    }
+                    else if (num2 == 301)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.UserUniqueIdentifierIsNullOrEmpty;
+                    }
+                    else if (num2 == 302)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.CreateUserCheckValidationFailed;
+                    }
+                    else if (num2 == 303)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.UserNameIsUsed;
+                    }
+                    else if (num2 == 401)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.ActionPointNotEnough;
+                    }
+                    else if (num2 == 402)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.RewardPointNotEnough;
+                    }
+                    else if (num2 == 403)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GoldNotEnough;
+                    }
+                    else if (num2 == 404)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.CrystalNotEnough;
+                    }
+                    else if (num2 == 405)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GuildPointNotEnough;
+                    }
+                    else if (num2 == 406)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.QuestCountNotEnough;
+                    }
+                    else if (num2 == 407)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.PvPTicketNotEnough;
+                    }
+                    else if (num2 == 501)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.MaxLevelOver;
+                    }
+                    else if (num2 == 601)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.AppVersionOver;
+                    }
+                    else if (num2 == 701)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.TutorialIndexOver;
+                    }
+                    else if (num2 == 1001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GachaTicketPackageNotExist;
+                    }
+                    else if (num2 == 1002)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GachaTicketSwapCountMax;
+                    }
+                    else if (num2 == 1003)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GachaTicketPackageChecksumNotSame;
+                    }
+                    else if (num2 == 1004)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GachaTicketErrorPackageCountOver;
+                    }
+                    else if (num2 == 1005)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GachaTicketPackageHasNotTicket;
+                    }
+                    else if (num2 == 1006)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GachaTicketUseSuccessAlreadyDelete;
+                    }
+                    else if (num2 == 2001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.BagCountFull;
+                    }
+                    else if (num2 == 2002)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.BagIndexOver;
+                    }
+                    else if (num2 == 2003)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.BagGoodsIsNull;
+                    }
+                    else if (num2 == 2004)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.BagGoodsItemCountOver;
+                    }
+                    else if (num2 == 2005)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.BagGoodsItemCountNotEnough;
+                    }
+                    else if (num2 == 2006)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.ItemBoxHaveNotMatchInfo;
+                    }
+                    else if (num2 == 2007)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.BagGoodsItemRemainCapaicityNotEnough;
+                    }
+                    else if (num2 == 2008)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.ShopGoodsCountOver;
+                    }
+                    else if (num2 == 2009)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.SlotCountNotEnough;
+                    }
+                    else if (num2 == 2101)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.ShopBuyError;
+                    }
+                    else if (num2 == 2102)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.ShopCountOver;
+                    }
+                    else if (num2 == 2103)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.ItemCountOver;
+                    }
+                    else if (num2 == 3001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.NullObjectFirstGacha;
+                    }
+                    else if (num2 == 3002)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.NullObjectGachs;
+                    }
+                    else if (num2 == 3003)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.CharacterGachaCharacterCandidateCountZero;
+                    }
+                    else if (num2 == 3004)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.CharacterGachaGroupCountZero;
+                    }
+                    else if (num2 == 3005)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.CharacterGachaGroupActiveCountZero;
+                    }
+                    else if (num2 == 3006)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.CharacterGachaSelectedCharacterNotExist;
+                    }
+                    else if (num2 == 3501)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.PlayerEquipmentPositionAlreadyExist;
+                    }
+                    else if (num2 == 3502)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.PlayerEquipmentPositionSlotIsNotExist;
+                    }
+                    else if (num2 == 3503)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.CharacterEquipmentIndexIsInvalid;
+                    }
+                    else if (num2 == 3504)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.PlayerEquipmentCardPackIsNotExist;
+                    }
+                    else if (num2 == 3505)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.PlayerEquipmentCardPackIsUsed;
+                    }
+                    else if (num2 == 4001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GuildIsNull;
+                    }
+                    else if (num2 == 4002)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GuildIsFull;
+                    }
+                    else if (num2 == 4003)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GuildIndexOver;
+                    }
+                    else if (num2 == 4004)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GuildRankIndexOver;
+                    }
+                    else if (num2 == 4005)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GuildJoinAlready;
+                    }
+                    else if (num2 == 5001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.QuestRewardCalc;
+                    }
+                    else if (num2 == 5002)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.QuestNotLast;
+                    }
+                    else if (num2 == 5003)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.QuestAlreadyClear;
+                    }
+                    else if (num2 == 6001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.InvalidArenaResultPacket;
+                    }
+                    else if (num2 == 6002)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.DifferentArenaMatchData;
+                    }
+                    else if (num2 == 6003)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.NotFoundArenaMatchData;
+                    }
+                    else if (num2 == 6004)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.LoseTheBattle;
+                    }
+                    else if (num2 == 6201)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.TeamExist;
+                    }
+                    else if (num2 == 7001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.NullObjectData;
+                    }
+                    else if (num2 == 7002)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.FailedToRedeemCoupon;
+                    }
+                    else if (num2 == 7003)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.InvalidRedeemCoupons;
+                    }
+                    else if (num2 == 8001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.NullPlayer;
+                    }
+                    else if (num2 == 8002)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.AttendanceGoodsCountZero;
+                    }
+                    else if (num2 == 8003)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.AttendancePlayerRecordNull;
+                    }
+                    else if (num2 == 8004)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.AttendanceMax;
+                    }
+                    else if (num2 == 9001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.IAPPlatformError;
+                    }
+                    else if (num2 == 9002)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.IAPValidate;
+                    }
+                    else if (num2 == 9003)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.IAPReceiptObject;
+                    }
+                    else if (num2 == 9004)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.RegistrationReceipt;
+                    }
+                    else if (num2 == 10001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.KakaoBillingServerError;
+                    }
+                    else if (num2 == 10002)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.KakaoTokenTimeOut;
+                    }
+                    else if (num2 == 10003)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.KakaoRegisteryReceipt;
+                    }
+                    else if (num2 == 11001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.PromotionCodeCountOver;
+                    }
+                    else if (num2 == 11002)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.PromotionCodeSelfRegister;
+                    }
+                    else if (num2 == 11003)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.PromotionCodeNotExist;
+                    }
+                    else if (num2 == 11004)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.PromotionCreateCouponNotExist;
+                    }
+                    else if (num2 == 11005)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.PromotionMessageFormatError;
+                    }
+                    else if (num2 == 12001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.FriendInvitationCountOver;
+                    }
+                    else if (num2 == 12002)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.FriendInvitationTimeOverFromCreate;
+                    }
+                    else if (num2 == 12003)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.FriendInvitationReward;
+                    }
+                    else if (num2 == 12004)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.FriendInvitationAddFriend;
+                    }
+                    else if (num2 == 13001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.LimitationContentOpenCondition;
+                    }
+                    else if (num2 == 100001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.RedisCurrect;
+                    }
+                    else if (num2 == 100002)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.RedisMatch;
+                    }
+                    else if (num2 == 100003)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.RedisWorldBossSinglePlayData;
+                    }
+                    else if (num2 == 100004)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.RedisWorldBossRankData;
+                    }
+                    else if (num2 == 100005)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.RedisFriend;
+                    }
+                    else if (num2 == 100006)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.RedisUserRank;
+                    }
+                    else if (num2 == 100051)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.RedisDataBase;
+                    }
+                    else if (num2 == 100052)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.PreventTwiceUseCoupon;
+                    }
+                    else if (num2 == 101001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.MatchQueueInvalidQueue;
+                    }
+                    else if (num2 == 101002)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.MatchInvalidPlayType;
+                    }
+                    else if (num2 == 101003)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.MatchUserNotExist;
+                    }
+                    else if (num2 == 102001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.FlowFailStartRequest;
+                    }
+                    else if (num2 == 102002)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.FlowFailEndRequest;
+                    }
+                    else if (num2 == 102003)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.FlowFailRemoveRequest;
+                    }
+                    else if (num2 == 200001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.NotExistFriend;
+                    }
+                    else if (num2 == 200002)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.NotExistHave;
+                    }
+                    else if (num2 == 200003)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.NotExistRecommend;
+                    }
+                    else if (num2 == 200004)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.NotExistTarget;
+                    }
+                    else if (num2 == 200005)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.AlreadyAddFriend;
+                    }
+                    else if (num2 == 200006)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.FriendCountMax;
+                    }
+                    else if (num2 == 200007)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.RecommendCoundMax;
+                    }
+                    else if (num2 == 200008)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.TargetCountMax;
+                    }
+                    else if (num2 == 200009)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.SendGiftGoodsFull;
+                    }
+                    else if (num2 == 200010)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.ReceiveGiftGoodsFull;
+                    }
+                    else if (num2 == 200011)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.PacketLastIndexDifferent;
+                    }
+                    else if (num2 == 200012)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.PacketInformationDifferent;
+                    }
+                    else if (num2 == 300001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GuildNOTJoin;
+                    }
+                    else if (num2 == 300002)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GuildBreakup;
+                    }
+                    else if (num2 == 300003)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GuildNotExist;
+                    }
+                    else if (num2 == 300004)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GuildChattingCountMax;
+                    }
+                    else if (num2 == 300005)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.ExceedingDailyGuildDonationCount;
+                    }
+                    else if (num2 == 300006)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.GuildRankNotExists;
+                    }
+                    else if (num2 == 1000001)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.NullReference;
+                    }
+                    else if (num2 == 1000002)
+                    {
+                        ErrorType = global::BPProtocol.RequestErrorType.MissingList;
+                    }
+                    else
+                    {
+                        reader.ThrowEnumException(typeof(global::BPProtocol.RequestErrorType), num2);
+                    }
+                    obj.ErrorType = ErrorType;
+                    continue;
+                case 3:
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::BPProtocol.ResultPacket(), reader);
+                    BPProtocol.MessagePacket ResultMessage = obj.ResultMessage;
+                    token = ProtoReader.StartSubItem(reader);
+                    BPProtocol.MessagePacket messageTmp = PrecompiledSerializer.Read(ResultMessage, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (messageTmp != null) obj.ResultMessage = messageTmp;
+                    continue;
+                case 4:
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::BPProtocol.ResultPacket(), reader);
+                    BPProtocol.UserUpdateInfo UpdateInfo = obj.UpdateInfo;
+                    token = ProtoReader.StartSubItem(reader);
+                    BPProtocol.UserUpdateInfo updateTmp = PrecompiledSerializer.Read(UpdateInfo, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (updateTmp != null) obj.UpdateInfo = updateTmp;
+                    continue;
+            }
+            if(obj == null) ProtoReader.NoteObject(obj = new global::BPProtocol.ResultPacket(), reader);
+            reader.SkipField();
+        }
+        if(obj == null) ProtoReader.NoteObject(obj = new global::BPProtocol.ResultPacket(), reader);
+        return obj;
+    }
+
+    private static void Write(BPProtocol.CharacterGachaType obj, ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch ((int)obj)
+        {
+            case 0:
+                ProtoWriter.WriteInt32(0, dest);
+                break;
+            case 101:
+                ProtoWriter.WriteInt32(101, dest);
+                break;
+            case 102:
+                ProtoWriter.WriteInt32(102, dest);
+                break;
+            case 201:
+                ProtoWriter.WriteInt32(201, dest);
+                break;
+            case 202:
+                ProtoWriter.WriteInt32(202, dest);
+                break;
+            case 203:
+                ProtoWriter.WriteInt32(203, dest);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(dest, obj);
+                break;
+        }
+    }
+
+    private static global::BPProtocol.CharacterGachaType Read(global::BPProtocol.CharacterGachaType obj, ProtoReader source)
+    {
+        BPProtocol.CharacterGachaType result = default(BPProtocol.CharacterGachaType);
+        int num = source.ReadInt32();
+        if (num == 0)
+        {
+            result = BPProtocol.CharacterGachaType.RandomCharacterGacha;
+        }
+        else if (num == 101)
+        {
+            result = BPProtocol.CharacterGachaType.CharacterGachaUseDia;
+        }
+        else if (num == 102)
+        {
+            result = BPProtocol.CharacterGachaType.CharacterGachaUseChance;
+        }
+        else if (num == 201)
+        {
+            result = BPProtocol.CharacterGachaType.CharacterGachaCoin1;
+        }
+        else if (num == 202)
+        {
+            result = BPProtocol.CharacterGachaType.CharacterGachaCoin2;
+        }
+        else if (num == 203)
+        {
+            result = BPProtocol.CharacterGachaType.CharacterGachaCoin3;
+        }
+        else
+        {
+            source.ThrowEnumException(typeof(BPProtocol.CharacterGachaType), num);
+        }
+        return result;
+    }
+
+    private static void Write(BPProtocol.CharacterCombineType obj, ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch ((int)obj)
+        {
+            case 0:
+                ProtoWriter.WriteInt32(0, dest);
+                break;
+            case 1:
+                ProtoWriter.WriteInt32(1, dest);
+                break;
+            case 2:
+                ProtoWriter.WriteInt32(2, dest);
+                break;
+            case 3:
+                ProtoWriter.WriteInt32(3, dest);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(dest, obj);
+                break;
+        }
+    }
+
+    private static global::BPProtocol.CharacterCombineType Read(global::BPProtocol.CharacterCombineType obj, ProtoReader source)
+    {
+        BPProtocol.CharacterCombineType result = default(BPProtocol.CharacterCombineType);
+        int num = source.ReadInt32();
+        if (num == 0)
+        {
+            result = BPProtocol.CharacterCombineType.Gold;
+        }
+        else if (num == 1)
+        {
+            result = BPProtocol.CharacterCombineType.Cellect;
+        }
+        else if (num == 2)
+        {
+            result = BPProtocol.CharacterCombineType.Dia;
+        }
+        else if (num == 3)
+        {
+            result = BPProtocol.CharacterCombineType.Cristal;
+        }
+        else
+        {
+            source.ThrowEnumException(typeof(BPProtocol.CharacterCombineType), num);
+        }
+        return result;
+    }
+
+    private static void Write(BPProtocol.IAPPlatformType obj, ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch ((int)obj)
+        {
+            case 0:
+                ProtoWriter.WriteInt32(0, dest);
+                break;
+            case 1:
+                ProtoWriter.WriteInt32(1, dest);
+                break;
+            case 2:
+                ProtoWriter.WriteInt32(2, dest);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(dest, obj);
+                break;
+        }
+    }
+
+    private static global::BPProtocol.IAPPlatformType Read(global::BPProtocol.IAPPlatformType obj, ProtoReader source)
+    {
+        BPProtocol.IAPPlatformType result = default(BPProtocol.IAPPlatformType);
+        int num = source.ReadInt32();
+        if (num == 0)
+        {
+            result = BPProtocol.IAPPlatformType.GooglePlay;
+        }
+        else if (num == 1)
+        {
+            result = BPProtocol.IAPPlatformType.AppleStore;
+        }
+        else if (num == 2)
+        {
+            result = BPProtocol.IAPPlatformType.KakaoBilling;
+        }
+        else
+        {
+            source.ThrowEnumException(typeof(BPProtocol.IAPPlatformType), num);
+        }
+        return result;
+    }
+
+    private static void Write(BPProtocol.PlayType obj, ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch ((int)obj)
+        {
+            case 0:
+                ProtoWriter.WriteInt32(0, dest);
+                break;
+            case 1:
+                ProtoWriter.WriteInt32(1, dest);
+                break;
+            case 10:
+                ProtoWriter.WriteInt32(10, dest);
+                break;
+            case 100:
+                ProtoWriter.WriteInt32(100, dest);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(dest, obj);
+                break;
+        }
+    }
+
+    private static global::BPProtocol.PlayType Read(global::BPProtocol.PlayType obj, ProtoReader source)
+    {
+        BPProtocol.PlayType result = default(BPProtocol.PlayType);
+        int num = source.ReadInt32();
+        if (num == 0)
+        {
+            result = BPProtocol.PlayType.Lite;
+        }
+        else if (num == 1)
+        {
+            result = BPProtocol.PlayType.Live;
+        }
+        else if (num == 10)
+        {
+            result = BPProtocol.PlayType.Train;
+        }
+        else if (num == 100)
+        {
+            result = BPProtocol.PlayType.Local;
+        }
+        else
+        {
+            source.ThrowEnumException(typeof(BPProtocol.PlayType), num);
+        }
+        return result;
+    }
+
+    private static void Write(BPProtocol.DevicePlatformType obj, ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch ((int)obj)
+        {
+            case 0:
+                ProtoWriter.WriteInt32(0, dest);
+                break;
+            case 1:
+                ProtoWriter.WriteInt32(1, dest);
+                break;
+            case 2:
+                ProtoWriter.WriteInt32(2, dest);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(dest, obj);
+                break;
+        }
+    }
+
+    private static global::BPProtocol.DevicePlatformType Read(global::BPProtocol.DevicePlatformType obj, ProtoReader source)
+    {
+        BPProtocol.DevicePlatformType result = default(BPProtocol.DevicePlatformType);
+        int num = source.ReadInt32();
+        if (num == 0)
+        {
+            result = BPProtocol.DevicePlatformType.None;
+        }
+        else if (num == 1)
+        {
+            result = BPProtocol.DevicePlatformType.Mobile;
+        }
+        else if (num == 2)
+        {
+            result = BPProtocol.DevicePlatformType.Pc;
+        }
+        else
+        {
+            source.ThrowEnumException(typeof(BPProtocol.DevicePlatformType), num);
+        }
+        return result;
+    }
+
+    private static void Write(BPProtocol.PlatformType obj, ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch ((int)obj)
+        {
+            case 0:
+                ProtoWriter.WriteInt32(0, dest);
+                break;
+            case 1:
+                ProtoWriter.WriteInt32(1, dest);
+                break;
+            case 2:
+                ProtoWriter.WriteInt32(2, dest);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(dest, obj);
+                break;
+        }
+    }
+
+    private static global::BPProtocol.PlatformType Read(global::BPProtocol.PlatformType obj, ProtoReader source)
+    {
+        BPProtocol.PlatformType result = default(BPProtocol.PlatformType);
+        int num = source.ReadInt32();
+        if (num == 0)
+        {
+            result = BPProtocol.PlatformType.Local;
+        }
+        else if (num == 1)
+        {
+            result = BPProtocol.PlatformType.Google;
+        }
+        else if (num == 2)
+        {
+            result = BPProtocol.PlatformType.Apple;
+        }
+        else
+        {
+            source.ThrowEnumException(typeof(BPProtocol.PlatformType), num);
+        }
+        return result;
+    }
+
+    private static void Write(BPProtocol.AuthenticaionType obj, ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch ((int)obj)
+        {
+            case 0:
+                ProtoWriter.WriteInt32(0, dest);
+                break;
+            case 1:
+                ProtoWriter.WriteInt32(1, dest);
+                break;
+            case 2:
+                ProtoWriter.WriteInt32(2, dest);
+                break;
+            case 3:
+                ProtoWriter.WriteInt32(3, dest);
+                break;
+            case 4:
+                ProtoWriter.WriteInt32(4, dest);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(dest, obj);
+                break;
+        }
+    }
+
+    private static global::BPProtocol.AuthenticaionType Read(global::BPProtocol.AuthenticaionType obj, ProtoReader source)
+    {
+        BPProtocol.AuthenticaionType result = default(BPProtocol.AuthenticaionType);
+        int num = source.ReadInt32();
+        if (num == 0)
+        {
+            result = BPProtocol.AuthenticaionType.DebugLogin;
+        }
+        else if (num == 1)
+        {
+            result = BPProtocol.AuthenticaionType.AutoLogin;
+        }
+        else if (num == 2)
+        {
+            result = BPProtocol.AuthenticaionType.Live;
+        }
+        else if (num == 3)
+        {
+            result = BPProtocol.AuthenticaionType.Train;
+        }
+        else if (num == 4)
+        {
+            result = BPProtocol.AuthenticaionType.Override;
+        }
+        else
+        {
+            source.ThrowEnumException(typeof(BPProtocol.AuthenticaionType), num);
+        }
+        return result;
+    }
+
+    private static void Write(BPProtocol.StringType obj, ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch ((int)obj)
+        {
+            case 0:
+                ProtoWriter.WriteInt32(0, dest);
+                break;
+            case 1:
+                ProtoWriter.WriteInt32(1, dest);
+                break;
+            case 2:
+                ProtoWriter.WriteInt32(2, dest);
+                break;
+            case 3:
+                ProtoWriter.WriteInt32(3, dest);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(dest, obj);
+                break;
+        }
+    }
+}
