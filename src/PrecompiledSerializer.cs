@@ -1,4 +1,4 @@
-public sealed class PrecompiledSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeModel
 {
     private static void Write(global::BPProtocol.RequestErrorType obj, global::ProtoBuf.ProtoWriter dest)
     {
@@ -67,6 +67,7 @@ public sealed class PrecompiledSerializer : global::ProtoBuf.Meta.TypeModel
             case global::BPProtocol.RequestErrorType.NeedMatchingCondition: global::ProtoBuf.ProtoWriter.WriteInt32((int)4005, dest); break;
             case global::BPProtocol.RequestErrorType.BattlePassNotOn: global::ProtoBuf.ProtoWriter.WriteInt32((int)5001, dest); break;
             case global::BPProtocol.RequestErrorType.BattlePassExpired: global::ProtoBuf.ProtoWriter.WriteInt32((int)5002, dest); break;
+            case global::BPProtocol.RequestErrorType.QuestAlreadyClear: global::ProtoBuf.ProtoWriter.WriteInt32((int)5003, dest); break;
             case global::BPProtocol.RequestErrorType.MissionNotOn: global::ProtoBuf.ProtoWriter.WriteInt32((int)6001, dest); break;
             case global::BPProtocol.RequestErrorType.MissionTypeNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)6002, dest); break;
             case global::BPProtocol.RequestErrorType.MissionTypeExpired: global::ProtoBuf.ProtoWriter.WriteInt32((int)6003, dest); break;

@@ -11,7 +11,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
     {
         if(obj.GetType() != typeof(global::BPProtocol.AchievementRewardRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::BPProtocol.AchievementRewardRequest), obj.GetType());
         int num;
-        if(0 != ((num = obj.AchievementID))) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32(num, writer); }
+        if(0 != ((num = obj.AchievementID))) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
     }
 
     private static global::BPProtocol.AchievementRewardRequest Read(global::BPProtocol.AchievementRewardRequest obj, ProtoReader reader)
@@ -78,7 +78,7 @@ ProtoReader.NoteObject(obj, reader);}
     {
         if(obj.GetType() != typeof(global::BPProtocol.CharacterCollectionCompleteRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::BPProtocol.CharacterCollectionCompleteRequest), obj.GetType());
         int num;
-        if(0 != ((num = obj.CollectionID))) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32(num, writer); }
+        if(0 != ((num = obj.CollectionID))) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
     }
 
     private static global::BPProtocol.CharacterCollectionCompleteRequest Read(global::BPProtocol.CharacterCollectionCompleteRequest obj, ProtoReader reader)
@@ -138,7 +138,7 @@ ProtoReader.NoteObject(obj, reader);}
         global::BPProtocol.CharacterGachaType val;
         if(0 != ((val = obj.GachaType)))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch((int)val)
             {
                 default:
@@ -166,11 +166,11 @@ ProtoReader.NoteObject(obj, reader);}
         }
 
         int num;
-        if(0 != ((num = obj.StockId))) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(num, writer); }
+        if(0 != ((num = obj.StockId))) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
         bool val2;
-        if(false != ((val2 = obj.IsCoupon))) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteBoolean(val2, writer); }
+        if(false != ((val2 = obj.IsCoupon))) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteBoolean(val2, writer); }
         bool val3;
-        if(false != ((val3 = obj.isDiscount))) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer); ProtoWriter.WriteBoolean(val3, writer); }
+        if(false != ((val3 = obj.isDiscount))) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer); ProtoWriter.WriteBoolean(val3, writer); }
     }
 
     private static global::BPProtocol.CharacterGachaBuyRequest Read(global::BPProtocol.CharacterGachaBuyRequest obj, ProtoReader reader)
@@ -308,7 +308,7 @@ ProtoReader.NoteObject(obj, reader);}
         global::BPProtocol.CharacterCombineType val;
         if(0 != ((val = obj.CombineType)))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch((int)val)
             {
                 default:
@@ -330,7 +330,7 @@ ProtoReader.NoteObject(obj, reader);}
         }
 
         int num;
-        if(0 != ((num = obj.StockId))) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(num, writer); }
+        if(0 != ((num = obj.StockId))) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
         List<string> val2;
         if(null != ((val2 = obj.MaterialCharacters)))
         {
@@ -490,6 +490,6 @@ ProtoReader.NoteObject(obj, reader);}
     {
         if(obj.GetType() != typeof(global::BPProtocol.DailyRewardClaimRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::BPProtocol.DailyRewardClaimRequest), obj.GetType());
         bool val;
-        if(false != ((val = obj.isCash))) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteBoolean(val, writer); }
+        if(false != ((val = obj.isCash))) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteBoolean(val, writer); }
     }
 }

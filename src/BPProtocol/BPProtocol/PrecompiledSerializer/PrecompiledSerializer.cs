@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace BPProtocol
-{
 
     public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -11,7 +9,7 @@ namespace BPProtocol
             int val0 = ((int)obj.Stage);
             if(val0 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
                 
             }
@@ -20,7 +18,7 @@ namespace BPProtocol
             global::BPProtocol.PlayType val1 = ((global::BPProtocol.PlayType)obj.PlayType);
             if(val1 != default(global::BPProtocol.PlayType))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 switch(val1)
                 {
                     
@@ -50,7 +48,7 @@ namespace BPProtocol
             int val2 = ((int)obj.ContinueCount);
             if(val2 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
                 
             }
@@ -145,7 +143,7 @@ namespace BPProtocol
             int val0 = ((int)obj.AchievementID);
             if(val0 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
                 
             }
@@ -154,7 +152,7 @@ namespace BPProtocol
             int val1 = ((int)obj.Count);
             if(val1 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
                 
             }
@@ -163,7 +161,7 @@ namespace BPProtocol
             bool val2 = ((bool)obj.IsClear);
             if(val2 == true)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(val2, writer);
                 
             }
@@ -246,14 +244,14 @@ namespace BPProtocol
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
                 var tmp1 = global::ProtoBuf.ProtoWriter.StartSubItem(val6, writer);
-                BPProtocol.PrecompiledSerializer.Write(val6, writer);
+                PrecompiledSerializer.Write(val6, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(tmp1, writer);
                 
             }
             global::BPProtocol.StringType val7 = ((global::BPProtocol.StringType)obj.TitleType);
             if(val7 != default(global::BPProtocol.StringType))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 switch(val7)
                 {
                     
@@ -283,7 +281,7 @@ namespace BPProtocol
             global::BPProtocol.StringType val8 = ((global::BPProtocol.StringType)obj.DescriptionType);
             if(val8 != default(global::BPProtocol.StringType))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 switch(val8)
                 {
                     
@@ -313,7 +311,7 @@ namespace BPProtocol
             global::BPProtocol.PostType val9 = ((global::BPProtocol.PostType)obj.PostType);
             if(val9 != default(global::BPProtocol.PostType))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 switch(val9)
                 {
                     
@@ -374,7 +372,7 @@ namespace BPProtocol
                     case 7:
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new BPProtocol.PostInfo(), reader);
                         var tmp1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::BPProtocol.RewardInfo val6 = global::BPProtocol.PrecompiledSerializer.Read(obj.Reward, reader);global::ProtoBuf.ProtoReader.EndSubItem(tmp1, reader);
+                        global::BPProtocol.RewardInfo val6 = global::PrecompiledSerializer.Read(obj.Reward, reader);global::ProtoBuf.ProtoReader.EndSubItem(tmp1, reader);
                         if(val6 != null) obj.Reward = (BPProtocol.RewardInfo)val6;
                         break;
                     case 8:
@@ -482,7 +480,7 @@ namespace BPProtocol
             int val1 = ((int)obj.IAPID);
             if(val1 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
                 
             }
@@ -491,7 +489,7 @@ namespace BPProtocol
             global::BPProtocol.IAPPlatformType val2 = ((global::BPProtocol.IAPPlatformType)obj.Platform);
             if(val2 != default(global::BPProtocol.IAPPlatformType))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 switch(val2)
                 {
                     
@@ -517,7 +515,7 @@ namespace BPProtocol
             long val3 = ((long)obj.StartTimestamp);
             if(val3 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val3, writer);
                 
             }
@@ -526,7 +524,7 @@ namespace BPProtocol
             long val4 = ((long)obj.FinishTimestamp);
             if(val4 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val4, writer);
                 
             }
@@ -535,11 +533,11 @@ namespace BPProtocol
             global::BPProtocol.IAPTransactionStatus val5 = ((global::BPProtocol.IAPTransactionStatus)obj.Status);
             if(val5 != default(global::BPProtocol.IAPTransactionStatus))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 switch(val5)
                 {
                     
-                    case global::BPProtocol.IAPTransactionStatus.Success:
+                    case global::BPProtocol.IAPTransactionStatus.Pending:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
                     
@@ -618,7 +616,7 @@ namespace BPProtocol
                         {
                             
                             case (int)0:
-                            val5 = global::BPProtocol.IAPTransactionStatus.Success;
+                            val5 = global::BPProtocol.IAPTransactionStatus.Pending;
                             break;
                             
                             case (int)1:
@@ -645,5 +643,4 @@ namespace BPProtocol
         }
     }
 	
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

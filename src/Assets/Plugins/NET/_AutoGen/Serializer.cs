@@ -14,13 +14,13 @@ public sealed partial class PrecompiledSerializer : TypeModel
         //1
         int a3 = a0.Stage;
         if (a3 != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, a1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, a1);
             global::ProtoBuf.ProtoWriter.WriteInt32(a3, a1);
         }
         //2
         global::BPProtocol.PlayType a4 = a0.PlayType;
         if (a4 != default(global::BPProtocol.PlayType)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, a1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, a1);
             switch (a4)
             {
                 case global::BPProtocol.PlayType.PartitionRoyale:
@@ -153,25 +153,25 @@ public sealed partial class PrecompiledSerializer : TypeModel
         //1
         int a3 = a0.Stage;
         if (a3 != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, a1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, a1);
             global::ProtoBuf.ProtoWriter.WriteInt32(a3, a1);
         }
         //2
         int a4 = a0.Score;
         if (a4 != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, a1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, a1);
             global::ProtoBuf.ProtoWriter.WriteInt32(a4, a1);
         }
         //3
         bool a5 = a0.IsSuccess;
         if (a5 != default(bool)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, a1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, a1);
             global::ProtoBuf.ProtoWriter.WriteBoolean(a5, a1);
         }
         //4
         global::BPProtocol.PlayType a6 = a0.PlayType;
         if (a6 != default(global::BPProtocol.PlayType)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, a1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, a1);
             switch (a6)
             {
                 case global::BPProtocol.PlayType.PartitionRoyale:
@@ -312,7 +312,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
         //1
         long a3 = a0.Ranking;
         if (a3 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, a1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, a1);
             global::ProtoBuf.ProtoWriter.WriteInt64(a3, a1);
         }
         //2
@@ -332,7 +332,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
         //3
         int a4 = a0.ReceivedRewardTier;
         if (a4 != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, a1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, a1);
             global::ProtoBuf.ProtoWriter.WriteInt32(a4, a1);
         }
     }
@@ -387,13 +387,13 @@ public sealed partial class PrecompiledSerializer : TypeModel
         //1
         int a3 = a0.Stage;
         if (a3 != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, a1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, a1);
             global::ProtoBuf.ProtoWriter.WriteInt32(a3, a1);
         }
         //2
         global::BPProtocol.PlayType a4 = a0.PlayType;
         if (a4 != default(global::BPProtocol.PlayType)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, a1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, a1);
             switch (a4)
             {
                 case global::BPProtocol.PlayType.PartitionRoyale:
@@ -497,7 +497,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
         //1
         int a3 = a0.StockId;
         if (a3 != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, a1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, a1);
             global::ProtoBuf.ProtoWriter.WriteInt32(a3, a1);
         }
     }
@@ -585,7 +585,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
         //3
         global::BPProtocol.DevicePlatformType a5 = a0.Platform;
         if (a5 != default(global::BPProtocol.DevicePlatformType)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, a1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, a1);
             switch (a5)
             {
                 case global::BPProtocol.DevicePlatformType.Unknown:

@@ -695,7 +695,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
         int num = source.ReadInt32();
         if (num == 0)
         {
-            result = BPProtocol.IAPPlatformType.GooglePlay;
+            result = BPProtocol.IAPPlatformType.Apple;
         }
         else if (num == 1)
         {

@@ -159,7 +159,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 		{{if(obj.GetType() != typeof(global::BPProtocol.DecoBuyRequest))TypeModel.ThrowUnexpectedSubtype(typeof(global::BPProtocol.DecoBuyRequest), obj.GetType());}
 			if (obj.DecoID != (int)(0))
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(obj.DecoID, dest);
 			} else {}
 		}
@@ -337,12 +337,12 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 		{{if(obj.GetType() != typeof(global::BPProtocol.IAPReadyRequest))TypeModel.ThrowUnexpectedSubtype(typeof(global::BPProtocol.IAPReadyRequest), obj.GetType());}
 			if (obj.IapID != (int)(0))
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(obj.IapID, dest);
 			} else {}
 			if (obj.PlatformType != (global::BPProtocol.IAPPlatformType)(0))
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				switch(obj.PlatformType)
 				{
 				case global::BPProtocol.IAPPlatformType.PlatformType_Apple:
@@ -440,7 +440,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 			}
 			if (obj.IapID != (int)(0))
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(obj.IapID, dest);
 			} else {}
 			if (obj.Receipt != null)
@@ -450,7 +450,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 			}
 			if (obj.PlatformType != (global::BPProtocol.IAPPlatformType)(0))
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				switch(obj.PlatformType)
 				{
 				case global::BPProtocol.IAPPlatformType.PlatformType_Apple:

@@ -204,6 +204,9 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
 				case BPProtocol.RequestErrorType.StorySkipCount:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5002, dest);
 					break;
+				case BPProtocol.RequestErrorType.QuestAlreadyClear:
+					ProtoBuf.ProtoWriter.WriteInt32((int)5003, dest);
+					break;
 				case BPProtocol.RequestErrorType.WorkOpen:
 					ProtoBuf.ProtoWriter.WriteInt32((int)6001, dest);
 					break;

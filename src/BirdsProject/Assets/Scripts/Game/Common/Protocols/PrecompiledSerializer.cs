@@ -22,7 +22,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
 
 	private static void Write(BPProtocol.PostType x, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
 			case BPProtocol.PostType.HIGH_SCORE: ProtoWriter.WriteInt32(0, dest); break;
@@ -52,7 +52,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
 
 	private static void Write(BPProtocol.IAPTransactionStatus x, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
 			case BPProtocol.IAPTransactionStatus.Pending: ProtoWriter.WriteInt32(0, dest); break;
@@ -82,7 +82,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
 
     private static void Write(BPProtocol.MessageType x, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
 			case BPProtocol.MessageType.Error:                  ProtoWriter.WriteInt32(0, dest); break;
@@ -238,7 +238,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
 
     private static void Write(BPProtocol.RewardType x, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
 			case BPProtocol.RewardType.Bullet:                  ProtoWriter.WriteInt32(0, dest); break;
