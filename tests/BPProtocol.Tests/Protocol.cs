@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Xunit;
 
 namespace BPProtocol.Tests
@@ -25,7 +26,7 @@ namespace BPProtocol.Tests
 
         static object Value(Type type)
         {
-            int n = ++next;
+            int n = Interlocked.Increment(ref next);
             if (type == typeof(int)) return n;
             if (type == typeof(long)) return 10_000_000_000L + n;
             if (type == typeof(bool)) return true;
