@@ -77,6 +77,10 @@ namespace BPProtocol.Tests
 
             Protocol.Same(packet, read, "packet");
             Protocol.Same(login, Protocol.Read<UserLoginResultMessage>(read.ResultMessage.Payload), "login");
+
+            // A successful result reads back with the one name of "no error", not an error's name.
+            var success = Protocol.Read<ResultPacket>(Protocol.Bytes(new ResultPacket { IsSuccess = true }));
+            Assert.Equal("None", success.ErrorType.ToString());
         }
 
         public static IEnumerable<object[]> InfoRecords() => new[]

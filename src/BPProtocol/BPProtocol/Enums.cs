@@ -76,8 +76,8 @@ namespace BPProtocol
     public enum IAPTransactionStatus
     {
         Pending = 0,
-        Success = 1, Fail = 1,
-        Failure = 2, Expired = 2
+        Success = 1,
+        Failure = 2
     }
 
     public enum MessageType
@@ -168,7 +168,7 @@ namespace BPProtocol
 
     public enum RequestErrorType
     {
-        None = 0, AuthenticationFailure = 0, GameProcessException = 0,
+        None = 0,
         UnknownError = 1, AuthenticationUserNotFound = 1, AlreadyDone = 1, PlayerProcessException = 1,
         InvalidMessage = 2, AuthenticationExpired = 2, InvalidUrl = 2, LogicProcessException = 2,
         Timeout = 3, AuthenticationNotAllowedCCU = 3, DBBlocked = 3, HouseException = 3,

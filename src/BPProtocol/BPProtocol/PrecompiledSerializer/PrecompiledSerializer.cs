@@ -541,11 +541,11 @@
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
                     
-                    case global::BPProtocol.IAPTransactionStatus.Fail:
+                    case global::BPProtocol.IAPTransactionStatus.Success:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
                     
-                    case global::BPProtocol.IAPTransactionStatus.Expired:
+                    case global::BPProtocol.IAPTransactionStatus.Failure:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
                     
@@ -620,11 +620,11 @@
                             break;
                             
                             case (int)1:
-                            val5 = global::BPProtocol.IAPTransactionStatus.Fail;
+                            val5 = global::BPProtocol.IAPTransactionStatus.Success;
                             break;
                             
                             case (int)2:
-                            val5 = global::BPProtocol.IAPTransactionStatus.Expired;
+                            val5 = global::BPProtocol.IAPTransactionStatus.Failure;
                             break;
                             
                             default:

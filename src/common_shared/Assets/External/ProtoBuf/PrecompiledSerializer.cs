@@ -23,7 +23,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
                     num2 = reader.ReadInt32();
                     if (num2 == 0)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GameProcessException;
+                        ErrorType = global::BPProtocol.RequestErrorType.None;
                     }
                     else if (num2 == 1)
                     {
