@@ -800,18 +800,18 @@ public sealed partial class PrecompiledSerializer : TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.BclHelpers.WriteDateTime(sExpiredTime, writer);
         global::BPProtocol.PlatformType sPlatform = obj.Platform;
-        if (sPlatform != global::BPProtocol.PlatformType.AOSPlatform)
+        if (sPlatform != global::BPProtocol.PlatformType.None)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (sPlatform)
             {
-                case global::BPProtocol.PlatformType.AOSPlatform:
+                case global::BPProtocol.PlatformType.None:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
-                case global::BPProtocol.PlatformType.IOSPlatform:
+                case global::BPProtocol.PlatformType.GuestId:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case global::BPProtocol.PlatformType.WinPlatform:
+                case global::BPProtocol.PlatformType.FaceBook:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
                 default:
@@ -875,13 +875,13 @@ public sealed partial class PrecompiledSerializer : TypeModel
                                 reader.ThrowEnumException(typeof(global::BPProtocol.PlatformType), key);
                                 break;
                             case (int)0:
-                                key0000 = global::BPProtocol.PlatformType.AOSPlatform;
+                                key0000 = global::BPProtocol.PlatformType.None;
                                 break;
                             case (int)1:
-                                key0000 = global::BPProtocol.PlatformType.IOSPlatform;
+                                key0000 = global::BPProtocol.PlatformType.GuestId;
                                 break;
                             case (int)2:
-                                key0000 = global::BPProtocol.PlatformType.WinPlatform;
+                                key0000 = global::BPProtocol.PlatformType.FaceBook;
                                 break;
                         }
                         global::BPProtocol.PlatformType value = key0000;

@@ -345,13 +345,13 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				switch(obj.PlatformType)
 				{
-				case global::BPProtocol.IAPPlatformType.PlatformType_Apple:
+				case global::BPProtocol.IAPPlatformType.Apple:
 					ProtoWriter.WriteInt32((int)0, dest);
 					break;
-				case global::BPProtocol.IAPPlatformType.PlatformType_Google:
+				case global::BPProtocol.IAPPlatformType.GooglePlay:
 					ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case global::BPProtocol.IAPPlatformType.PlatformType_OneStore:
+				case global::BPProtocol.IAPPlatformType.OneStore:
 					ProtoWriter.WriteInt32((int)2, dest);
 					break;
 				default:
@@ -381,9 +381,9 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 					int platformValue = source.ReadInt32();
 					switch (platformValue)
 					{
-                        case (int)0: obj.PlatformType = global::BPProtocol.IAPPlatformType.PlatformType_Apple; break;
-                        case (int)1: obj.PlatformType = global::BPProtocol.IAPPlatformType.PlatformType_Google; break;
-                        case (int)2: obj.PlatformType = global::BPProtocol.IAPPlatformType.PlatformType_OneStore; break;
+                        case (int)0: obj.PlatformType = global::BPProtocol.IAPPlatformType.Apple; break;
+                        case (int)1: obj.PlatformType = global::BPProtocol.IAPPlatformType.GooglePlay; break;
+                        case (int)2: obj.PlatformType = global::BPProtocol.IAPPlatformType.OneStore; break;
 						default: source.ThrowEnumException(typeof(global::BPProtocol.IAPPlatformType), platformValue);
 							break;
 					}
@@ -453,13 +453,13 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				switch(obj.PlatformType)
 				{
-				case global::BPProtocol.IAPPlatformType.PlatformType_Apple:
+				case global::BPProtocol.IAPPlatformType.Apple:
 					ProtoWriter.WriteInt32((int)0, dest);
 					break;
-				case global::BPProtocol.IAPPlatformType.PlatformType_Google:
+				case global::BPProtocol.IAPPlatformType.GooglePlay:
 					ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case global::BPProtocol.IAPPlatformType.PlatformType_OneStore:
+				case global::BPProtocol.IAPPlatformType.OneStore:
 					ProtoWriter.WriteInt32((int)2, dest);
 					break;
 				default:
@@ -499,9 +499,9 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 					int platformValue = source.ReadInt32();
 					switch (platformValue)
 					{
-                        case (int)0: obj.PlatformType = global::BPProtocol.IAPPlatformType.PlatformType_Apple; break;
-                        case (int)1: obj.PlatformType = global::BPProtocol.IAPPlatformType.PlatformType_Google; break;
-                        case (int)2: obj.PlatformType = global::BPProtocol.IAPPlatformType.PlatformType_OneStore; break;
+                        case (int)0: obj.PlatformType = global::BPProtocol.IAPPlatformType.Apple; break;
+                        case (int)1: obj.PlatformType = global::BPProtocol.IAPPlatformType.GooglePlay; break;
+                        case (int)2: obj.PlatformType = global::BPProtocol.IAPPlatformType.OneStore; break;
 						default: source.ThrowEnumException(typeof(global::BPProtocol.IAPPlatformType), platformValue);
 							break;
 					}

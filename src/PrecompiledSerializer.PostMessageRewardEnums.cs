@@ -8,10 +8,10 @@ public sealed partial class PrecompiledSerializer : TypeModel
 		int value = source.ReadInt32();
 		switch (value)
 		{
-			case 0: return BPProtocol.StringType.VERIFY_SIGNATURE;
-			case 1: return BPProtocol.StringType.VERIFY_TOKEN;
-			case 2: return BPProtocol.StringType.DAILY_GIFTS;
-			case 3: return BPProtocol.StringType.SHARE_POST;
+			case 0: return BPProtocol.StringType.Plain;
+			case 1: return BPProtocol.StringType.AchID;
+			case 2: return BPProtocol.StringType.AchID_AchVal;
+			case 3: return BPProtocol.StringType.ItemID;
 			default:
 				source.ThrowEnumException(typeof(BPProtocol.StringType), value);
 				break;
@@ -25,9 +25,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
-			case BPProtocol.PostType.HIGH_SCORE: ProtoWriter.WriteInt32(0, dest); break;
-			case BPProtocol.PostType.TOWER: ProtoWriter.WriteInt32(1, dest); break;
-			case BPProtocol.PostType.ROCKET: ProtoWriter.WriteInt32(2, dest); break;
+			case BPProtocol.PostType.Auto: ProtoWriter.WriteInt32(0, dest); break;
+			case BPProtocol.PostType.Ach: ProtoWriter.WriteInt32(1, dest); break;
+			case BPProtocol.PostType.IAP: ProtoWriter.WriteInt32(2, dest); break;
 			default:
 				ProtoWriter.ThrowEnumException(dest, x);
 				break;
@@ -39,9 +39,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 		int value = source.ReadInt32();
 		switch (value)
 		{
-			case 0: return BPProtocol.PostType.HIGH_SCORE;
-			case 1: return BPProtocol.PostType.TOWER;
-			case 2: return BPProtocol.PostType.ROCKET;
+			case 0: return BPProtocol.PostType.Auto;
+			case 1: return BPProtocol.PostType.Ach;
+			case 2: return BPProtocol.PostType.IAP;
 			default:
 				source.ThrowEnumException(typeof(BPProtocol.PostType), value);
 				break;

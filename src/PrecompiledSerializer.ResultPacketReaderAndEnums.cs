@@ -699,11 +699,11 @@ public sealed partial class PrecompiledSerializer : TypeModel {
         }
         else if (num == 1)
         {
-            result = BPProtocol.IAPPlatformType.AppleStore;
+            result = BPProtocol.IAPPlatformType.GooglePlay;
         }
         else if (num == 2)
         {
-            result = BPProtocol.IAPPlatformType.KakaoBilling;
+            result = BPProtocol.IAPPlatformType.OneStore;
         }
         else
         {
@@ -831,15 +831,15 @@ public sealed partial class PrecompiledSerializer : TypeModel {
         int num = source.ReadInt32();
         if (num == 0)
         {
-            result = BPProtocol.PlatformType.Local;
+            result = BPProtocol.PlatformType.None;
         }
         else if (num == 1)
         {
-            result = BPProtocol.PlatformType.Google;
+            result = BPProtocol.PlatformType.GuestId;
         }
         else if (num == 2)
         {
-            result = BPProtocol.PlatformType.Apple;
+            result = BPProtocol.PlatformType.FaceBook;
         }
         else
         {
@@ -880,23 +880,23 @@ public sealed partial class PrecompiledSerializer : TypeModel {
         int num = source.ReadInt32();
         if (num == 0)
         {
-            result = BPProtocol.AuthenticaionType.DebugLogin;
+            result = BPProtocol.AuthenticaionType.Guest;
         }
         else if (num == 1)
         {
-            result = BPProtocol.AuthenticaionType.AutoLogin;
+            result = BPProtocol.AuthenticaionType.BackEnd;
         }
         else if (num == 2)
         {
-            result = BPProtocol.AuthenticaionType.Live;
+            result = BPProtocol.AuthenticaionType.Facebook;
         }
         else if (num == 3)
         {
-            result = BPProtocol.AuthenticaionType.Train;
+            result = BPProtocol.AuthenticaionType.Twitter;
         }
         else if (num == 4)
         {
-            result = BPProtocol.AuthenticaionType.Override;
+            result = BPProtocol.AuthenticaionType.Kakao;
         }
         else
         {

@@ -65,9 +65,9 @@ using System.Reflection.Emit;
                         int tmp7 = reader.ReadInt32();
                         switch(tmp7)
                         {
-                            case 0: tmp72 = global::BPProtocol.PlatformType.Test;  break;
-                            case 1: tmp72 = global::BPProtocol.PlatformType.Google;  break;
-                            case 2: tmp72 = global::BPProtocol.PlatformType.BlueStack;  break;
+                            case 0: tmp72 = global::BPProtocol.PlatformType.None;  break;
+                            case 1: tmp72 = global::BPProtocol.PlatformType.GuestId;  break;
+                            case 2: tmp72 = global::BPProtocol.PlatformType.FaceBook;  break;
                             
                             default: reader.ThrowEnumException(typeof(global::BPProtocol.PlatformType), tmp7); break;
                         }

@@ -22,9 +22,9 @@ namespace BPProtocol
 
     public enum IAPPlatformType
     {
-        PlatformType_Apple = 0, Apple = 0,
-        PlatformType_Google = 1, GooglePlay = 1, AppleStore = 1,
-        PlatformType_OneStore = 2, OneStore = 2, KakaoBilling = 2
+        Apple = 0,
+        GooglePlay = 1,
+        OneStore = 2
     }
 
     public enum PlayType
@@ -44,33 +44,33 @@ namespace BPProtocol
 
     public enum PlatformType
     {
-        Test = 0, AOSPlatform = 0, None = 0, Local = 0,
-        Google = 1, IOSPlatform = 1, GuestId = 1,
-        BlueStack = 2, WinPlatform = 2, FaceBook = 2, Apple = 2
+        None = 0,
+        GuestId = 1,
+        FaceBook = 2
     }
 
     public enum AuthenticaionType
     {
-        Guest = 0, DebugLogin = 0,
-        BackEnd = 1, AutoLogin = 1,
-        Facebook = 2, Live = 2,
-        Twitter = 3, Train = 3,
-        Kakao = 4, Override = 4
+        Guest = 0,
+        BackEnd = 1,
+        Facebook = 2,
+        Twitter = 3,
+        Kakao = 4
     }
 
     public enum StringType
     {
-        Plain = 0, VERIFY_SIGNATURE = 0,
-        AchID = 1, VERIFY_TOKEN = 1,
-        AchID_AchVal = 2, DAILY_GIFTS = 2,
-        ItemID = 3, SHARE_POST = 3
+        Plain = 0,
+        AchID = 1,
+        AchID_AchVal = 2,
+        ItemID = 3
     }
 
     public enum PostType
     {
-        Auto = 0, HIGH_SCORE = 0,
-        Ach = 1, TOWER = 1,
-        IAP = 2, ROCKET = 2
+        Auto = 0,
+        Ach = 1,
+        IAP = 2
     }
 
     public enum IAPTransactionStatus
