@@ -27,247 +27,247 @@ public sealed partial class PrecompiledSerializer : TypeModel {
                     }
                     else if (num2 == 1)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.PlayerProcessException;
+                        ErrorType = global::BPProtocol.RequestErrorType.AuthenticationUserNotFound;
                     }
                     else if (num2 == 2)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.LogicProcessException;
+                        ErrorType = global::BPProtocol.RequestErrorType.AuthenticationExpired;
                     }
                     else if (num2 == 3)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.HouseException;
+                        ErrorType = global::BPProtocol.RequestErrorType.AuthenticationNotAllowedCCU;
                     }
                     else if (num2 == 4)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.BattleException;
+                        ErrorType = global::BPProtocol.RequestErrorType.AuthenticationLowVersion;
                     }
                     else if (num2 == 11)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.UnKnownDeviceNotSendTicket;
+                        ErrorType = global::BPProtocol.RequestErrorType.ClientVersionCacheNotFound;
                     }
                     else if (num2 == 12)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.NeedServerError;
+                        ErrorType = global::BPProtocol.RequestErrorType.ClientVersionCacheOutdated;
                     }
                     else if (num2 == 101)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.TimeValidateFailed;
+                        ErrorType = global::BPProtocol.RequestErrorType.PlayerNotExist;
                     }
                     else if (num2 == 102)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.XorValidateFailed;
+                        ErrorType = global::BPProtocol.RequestErrorType.UserNicknameDuplicate;
                     }
                     else if (num2 == 103)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.PacketSignValidateFailed;
+                        ErrorType = global::BPProtocol.RequestErrorType.UserNicknameContainStopword;
                     }
                     else if (num2 == 201)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.LoginAccountNotExist;
+                        ErrorType = global::BPProtocol.RequestErrorType.PlayNextCrystalNotFound;
                     }
                     else if (num2 == 202)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.LoginUserInputCheckValidationFailed;
+                        ErrorType = global::BPProtocol.RequestErrorType.PlayNextCrystalAlreadyExist;
                     }
                     else if (num2 == 251)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.RequestLoginUserAndSecurityTokenIsInvalid;
+                        ErrorType = global::BPProtocol.RequestErrorType.UsedCrystalNotExist;
                     }
                     else if (num2 == 301)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.UserUniqueIdentifierIsNullOrEmpty;
+                        ErrorType = global::BPProtocol.RequestErrorType.CharacterGachaNotFound;
                     }
                     else if (num2 == 302)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.CreateUserCheckValidationFailed;
+                        ErrorType = global::BPProtocol.RequestErrorType.CharacterGachaCantNotBuy;
                     }
                     else if (num2 == 303)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.UserNameIsUsed;
+                        ErrorType = global::BPProtocol.RequestErrorType.CharacterCardSlotListFull;
                     }
                     else if (num2 == 401)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.ActionPointNotEnough;
+                        ErrorType = global::BPProtocol.RequestErrorType.CouponNotFound;
                     }
                     else if (num2 == 402)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.RewardPointNotEnough;
+                        ErrorType = global::BPProtocol.RequestErrorType.CouponGroupShareCountExceed;
                     }
                     else if (num2 == 403)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GoldNotEnough;
+                        ErrorType = global::BPProtocol.RequestErrorType.CouponCodeWrong;
                     }
                     else if (num2 == 404)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.CrystalNotEnough;
+                        ErrorType = global::BPProtocol.RequestErrorType.CouponExpired;
                     }
                     else if (num2 == 405)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GuildPointNotEnough;
+                        ErrorType = global::BPProtocol.RequestErrorType.CouponUserShareCountExceed;
                     }
                     else if (num2 == 406)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.QuestCountNotEnough;
+                        ErrorType = global::BPProtocol.RequestErrorType.CouponTypeExpiredToUse;
                     }
                     else if (num2 == 407)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.PvPTicketNotEnough;
+                        ErrorType = global::BPProtocol.RequestErrorType.CouponNotTargetPlayer;
                     }
                     else if (num2 == 501)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.MaxLevelOver;
+                        ErrorType = global::BPProtocol.RequestErrorType.StageContinueNotFound;
                     }
                     else if (num2 == 601)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.AppVersionOver;
+                        ErrorType = global::BPProtocol.RequestErrorType.AchievementNotFound;
                     }
                     else if (num2 == 701)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.TutorialIndexOver;
+                        ErrorType = global::BPProtocol.RequestErrorType.ItemNotFound;
                     }
                     else if (num2 == 1001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GachaTicketPackageNotExist;
+                        ErrorType = global::BPProtocol.RequestErrorType.PostNotFound;
                     }
                     else if (num2 == 1002)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GachaTicketSwapCountMax;
+                        ErrorType = global::BPProtocol.RequestErrorType.PostAllGetFailure;
                     }
                     else if (num2 == 1003)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GachaTicketPackageChecksumNotSame;
+                        ErrorType = global::BPProtocol.RequestErrorType.PostAllGetPostEmpty;
                     }
                     else if (num2 == 1004)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GachaTicketErrorPackageCountOver;
+                        ErrorType = global::BPProtocol.RequestErrorType.PostAllGetPostOutDated;
                     }
                     else if (num2 == 1005)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GachaTicketPackageHasNotTicket;
+                        ErrorType = global::BPProtocol.RequestErrorType.PostAllGetAuthCallbackTypeNotAllowed;
                     }
                     else if (num2 == 1006)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GachaTicketUseSuccessAlreadyDelete;
+                        ErrorType = global::BPProtocol.RequestErrorType.PostAllGetExceedSlotCount;
                     }
                     else if (num2 == 2001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.BagCountFull;
+                        ErrorType = global::BPProtocol.RequestErrorType.MissionNotFound;
                     }
                     else if (num2 == 2002)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.BagIndexOver;
+                        ErrorType = global::BPProtocol.RequestErrorType.MissionReceivedInvalidTarget;
                     }
                     else if (num2 == 2003)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.BagGoodsIsNull;
+                        ErrorType = global::BPProtocol.RequestErrorType.MissionReceiveConditionNotAchieved;
                     }
                     else if (num2 == 2004)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.BagGoodsItemCountOver;
+                        ErrorType = global::BPProtocol.RequestErrorType.MissionAlreadyTakenReward;
                     }
                     else if (num2 == 2005)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.BagGoodsItemCountNotEnough;
+                        ErrorType = global::BPProtocol.RequestErrorType.MissionCantTakenReward;
                     }
                     else if (num2 == 2006)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.ItemBoxHaveNotMatchInfo;
+                        ErrorType = global::BPProtocol.RequestErrorType.MissionUsageCountExceeds;
                     }
                     else if (num2 == 2007)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.BagGoodsItemRemainCapaicityNotEnough;
+                        ErrorType = global::BPProtocol.RequestErrorType.MissionGetAuthenticatedCallbackTypeNotAllowed;
                     }
                     else if (num2 == 2008)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.ShopGoodsCountOver;
+                        ErrorType = global::BPProtocol.RequestErrorType.MissionNotExpired;
                     }
                     else if (num2 == 2009)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.SlotCountNotEnough;
+                        ErrorType = global::BPProtocol.RequestErrorType.MissionCantRefresh;
                     }
                     else if (num2 == 2101)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.ShopBuyError;
+                        ErrorType = global::BPProtocol.RequestErrorType.DailyRewardAlreadyClaim;
                     }
                     else if (num2 == 2102)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.ShopCountOver;
+                        ErrorType = global::BPProtocol.RequestErrorType.DailyRewardCantRefresh;
                     }
                     else if (num2 == 2103)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.ItemCountOver;
+                        ErrorType = global::BPProtocol.RequestErrorType.DailyRewardReceiveResultNotFound;
                     }
                     else if (num2 == 3001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.NullObjectFirstGacha;
+                        ErrorType = global::BPProtocol.RequestErrorType.IapPurchaseExists;
                     }
                     else if (num2 == 3002)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.NullObjectGachs;
+                        ErrorType = global::BPProtocol.RequestErrorType.IapPurchaseNotFound;
                     }
                     else if (num2 == 3003)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.CharacterGachaCharacterCandidateCountZero;
+                        ErrorType = global::BPProtocol.RequestErrorType.IapPurchaseAlreadyComplete;
                     }
                     else if (num2 == 3004)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.CharacterGachaGroupCountZero;
+                        ErrorType = global::BPProtocol.RequestErrorType.IapPurchaseSandboxDuplicateCheck;
                     }
                     else if (num2 == 3005)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.CharacterGachaGroupActiveCountZero;
+                        ErrorType = global::BPProtocol.RequestErrorType.IapPurchaseCompleteInProgress;
                     }
                     else if (num2 == 3006)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.CharacterGachaSelectedCharacterNotExist;
+                        ErrorType = global::BPProtocol.RequestErrorType.IapPurchaseStockProductIdNotMatching;
                     }
                     else if (num2 == 3501)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.PlayerEquipmentPositionAlreadyExist;
+                        ErrorType = global::BPProtocol.RequestErrorType.StageNotFound;
                     }
                     else if (num2 == 3502)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.PlayerEquipmentPositionSlotIsNotExist;
+                        ErrorType = global::BPProtocol.RequestErrorType.StageActiveInCooltime;
                     }
                     else if (num2 == 3503)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.CharacterEquipmentIndexIsInvalid;
+                        ErrorType = global::BPProtocol.RequestErrorType.StageActiveLockCharacterUsed;
                     }
                     else if (num2 == 3504)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.PlayerEquipmentCardPackIsNotExist;
+                        ErrorType = global::BPProtocol.RequestErrorType.StageActiveDecoEmpty;
                     }
                     else if (num2 == 3505)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.PlayerEquipmentCardPackIsUsed;
+                        ErrorType = global::BPProtocol.RequestErrorType.StageActiveDecoAmountExeceed;
                     }
                     else if (num2 == 4001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GuildIsNull;
+                        ErrorType = global::BPProtocol.RequestErrorType.RewardReceiveNotFound;
                     }
                     else if (num2 == 4002)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GuildIsFull;
+                        ErrorType = global::BPProtocol.RequestErrorType.RewardReceiveExceed;
                     }
                     else if (num2 == 4003)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GuildIndexOver;
+                        ErrorType = global::BPProtocol.RequestErrorType.RewardReceiveInvalid;
                     }
                     else if (num2 == 4004)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GuildRankIndexOver;
+                        ErrorType = global::BPProtocol.RequestErrorType.RewardReceiveAlreadyExist;
                     }
                     else if (num2 == 4005)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GuildJoinAlready;
+                        ErrorType = global::BPProtocol.RequestErrorType.PurchaseFail;
                     }
                     else if (num2 == 5001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.QuestRewardCalc;
+                        ErrorType = global::BPProtocol.RequestErrorType.ShareRewardNotFound;
                     }
                     else if (num2 == 5002)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.QuestNotLast;
+                        ErrorType = global::BPProtocol.RequestErrorType.ShareRewardAlreadyComplete;
                     }
                     else if (num2 == 5003)
                     {
@@ -275,255 +275,255 @@ public sealed partial class PrecompiledSerializer : TypeModel {
                     }
                     else if (num2 == 6001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.InvalidArenaResultPacket;
+                        ErrorType = global::BPProtocol.RequestErrorType.DataInvalid;
                     }
                     else if (num2 == 6002)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.DifferentArenaMatchData;
+                        ErrorType = global::BPProtocol.RequestErrorType.DataParseFail;
                     }
                     else if (num2 == 6003)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.NotFoundArenaMatchData;
+                        ErrorType = global::BPProtocol.RequestErrorType.RequestInvalid;
                     }
                     else if (num2 == 6004)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.LoseTheBattle;
+                        ErrorType = global::BPProtocol.RequestErrorType.RequestRetry;
                     }
                     else if (num2 == 6201)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.TeamExist;
+                        ErrorType = global::BPProtocol.RequestErrorType.CallbackUnknown;
                     }
                     else if (num2 == 7001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.NullObjectData;
+                        ErrorType = global::BPProtocol.RequestErrorType.CharacterNotFound;
                     }
                     else if (num2 == 7002)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.FailedToRedeemCoupon;
+                        ErrorType = global::BPProtocol.RequestErrorType.SubCharacterSameParent;
                     }
                     else if (num2 == 7003)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.InvalidRedeemCoupons;
+                        ErrorType = global::BPProtocol.RequestErrorType.SubCharacterNotMain;
                     }
                     else if (num2 == 8001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.NullPlayer;
+                        ErrorType = global::BPProtocol.RequestErrorType.DecoItemNotFound;
                     }
                     else if (num2 == 8002)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.AttendanceGoodsCountZero;
+                        ErrorType = global::BPProtocol.RequestErrorType.DecoBuyNotBuyableItem;
                     }
                     else if (num2 == 8003)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.AttendancePlayerRecordNull;
+                        ErrorType = global::BPProtocol.RequestErrorType.DecoBuyItemCountExceed;
                     }
                     else if (num2 == 8004)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.AttendanceMax;
+                        ErrorType = global::BPProtocol.RequestErrorType.DecoItemExchangeCurrenyTypeMismatch;
                     }
                     else if (num2 == 9001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.IAPPlatformError;
+                        ErrorType = global::BPProtocol.RequestErrorType.CharacterCombineNotMatchGrade;
                     }
                     else if (num2 == 9002)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.IAPValidate;
+                        ErrorType = global::BPProtocol.RequestErrorType.CharacterCombineCantNotCombine;
                     }
                     else if (num2 == 9003)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.IAPReceiptObject;
+                        ErrorType = global::BPProtocol.RequestErrorType.CharacterCombineLowCurrency;
                     }
                     else if (num2 == 9004)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.RegistrationReceipt;
+                        ErrorType = global::BPProtocol.RequestErrorType.CharacterCombineOverLockCount;
                     }
                     else if (num2 == 10001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.KakaoBillingServerError;
+                        ErrorType = global::BPProtocol.RequestErrorType.FacebookAccountConnected;
                     }
                     else if (num2 == 10002)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.KakaoTokenTimeOut;
+                        ErrorType = global::BPProtocol.RequestErrorType.FacebookAuthenticationFailed;
                     }
                     else if (num2 == 10003)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.KakaoRegisteryReceipt;
+                        ErrorType = global::BPProtocol.RequestErrorType.FacebookInvalidData;
                     }
                     else if (num2 == 11001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.PromotionCodeCountOver;
+                        ErrorType = global::BPProtocol.RequestErrorType.PlayLogAlreadyGameOver;
                     }
                     else if (num2 == 11002)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.PromotionCodeSelfRegister;
+                        ErrorType = global::BPProtocol.RequestErrorType.PlayLogClosed;
                     }
                     else if (num2 == 11003)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.PromotionCodeNotExist;
+                        ErrorType = global::BPProtocol.RequestErrorType.PlayLogDorigenMaxAcquisitionExceed;
                     }
                     else if (num2 == 11004)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.PromotionCreateCouponNotExist;
+                        ErrorType = global::BPProtocol.RequestErrorType.PlayLogCrystalMaxAcquisitionExceed;
                     }
                     else if (num2 == 11005)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.PromotionMessageFormatError;
+                        ErrorType = global::BPProtocol.RequestErrorType.PlayLogScoreMaxAcquisitionExceed;
                     }
                     else if (num2 == 12001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.FriendInvitationCountOver;
+                        ErrorType = global::BPProtocol.RequestErrorType.LifeSendCheckFriendCacheNotFound;
                     }
                     else if (num2 == 12002)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.FriendInvitationTimeOverFromCreate;
+                        ErrorType = global::BPProtocol.RequestErrorType.LifeSendCheckSendTargetExceed;
                     }
                     else if (num2 == 12003)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.FriendInvitationReward;
+                        ErrorType = global::BPProtocol.RequestErrorType.LifeSendCheckRecvTargetExceed;
                     }
                     else if (num2 == 12004)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.FriendInvitationAddFriend;
+                        ErrorType = global::BPProtocol.RequestErrorType.LifeSendCheckAlreadyExists;
                     }
                     else if (num2 == 13001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.LimitationContentOpenCondition;
+                        ErrorType = global::BPProtocol.RequestErrorType.LifeSendAlreadyDoneToday;
                     }
                     else if (num2 == 100001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.RedisCurrect;
+                        ErrorType = global::BPProtocol.RequestErrorType.OBSOLETE_OldVersionPackage;
                     }
                     else if (num2 == 100002)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.RedisMatch;
+                        ErrorType = global::BPProtocol.RequestErrorType.OBSOLETE_OldVersionData;
                     }
                     else if (num2 == 100003)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.RedisWorldBossSinglePlayData;
+                        ErrorType = global::BPProtocol.RequestErrorType.OBSOLETE_OldVersionNice;
                     }
                     else if (num2 == 100004)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.RedisWorldBossRankData;
+                        ErrorType = global::BPProtocol.RequestErrorType.OBSOLETE_NiceServerUnavailable;
                     }
                     else if (num2 == 100005)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.RedisFriend;
+                        ErrorType = global::BPProtocol.RequestErrorType.OBSOLETE_NiceLoginFailure;
                     }
                     else if (num2 == 100006)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.RedisUserRank;
+                        ErrorType = global::BPProtocol.RequestErrorType.OBSOLETE_NiceIdentityFailure;
                     }
                     else if (num2 == 100051)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.RedisDataBase;
+                        ErrorType = global::BPProtocol.RequestErrorType.OBSOLETE_OldVersionFacebookAuthentication;
                     }
                     else if (num2 == 100052)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.PreventTwiceUseCoupon;
+                        ErrorType = global::BPProtocol.RequestErrorType.OBSOLETE_OldVersionFacebookServerAuthentication;
                     }
                     else if (num2 == 101001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.MatchQueueInvalidQueue;
+                        ErrorType = global::BPProtocol.RequestErrorType.OBSOLETE_StageCountInvalid;
                     }
                     else if (num2 == 101002)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.MatchInvalidPlayType;
+                        ErrorType = global::BPProtocol.RequestErrorType.OBSOLETE_StageMaintenanceByUser;
                     }
                     else if (num2 == 101003)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.MatchUserNotExist;
+                        ErrorType = global::BPProtocol.RequestErrorType.OBSOLETE_StageInvalidCrystalLoot;
                     }
                     else if (num2 == 102001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.FlowFailStartRequest;
+                        ErrorType = global::BPProtocol.RequestErrorType.OBSOLETE_IapMappingNotFound;
                     }
                     else if (num2 == 102002)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.FlowFailEndRequest;
+                        ErrorType = global::BPProtocol.RequestErrorType.OBSOLETE_IapInitByPass;
                     }
                     else if (num2 == 102003)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.FlowFailRemoveRequest;
+                        ErrorType = global::BPProtocol.RequestErrorType.OBSOLETE_IapValidationServerFailure;
                     }
                     else if (num2 == 200001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.NotExistFriend;
+                        ErrorType = global::BPProtocol.RequestErrorType.Database;
                     }
                     else if (num2 == 200002)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.NotExistHave;
+                        ErrorType = global::BPProtocol.RequestErrorType.ExternalRequest;
                     }
                     else if (num2 == 200003)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.NotExistRecommend;
+                        ErrorType = global::BPProtocol.RequestErrorType.CloudServer;
                     }
                     else if (num2 == 200004)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.NotExistTarget;
+                        ErrorType = global::BPProtocol.RequestErrorType.CloudCache;
                     }
                     else if (num2 == 200005)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.AlreadyAddFriend;
+                        ErrorType = global::BPProtocol.RequestErrorType.Deploy;
                     }
                     else if (num2 == 200006)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.FriendCountMax;
+                        ErrorType = global::BPProtocol.RequestErrorType.Copy;
                     }
                     else if (num2 == 200007)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.RecommendCoundMax;
+                        ErrorType = global::BPProtocol.RequestErrorType.CrontabJob;
                     }
                     else if (num2 == 200008)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.TargetCountMax;
+                        ErrorType = global::BPProtocol.RequestErrorType.CrontabTimer;
                     }
                     else if (num2 == 200009)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.SendGiftGoodsFull;
+                        ErrorType = global::BPProtocol.RequestErrorType.FileAccess;
                     }
                     else if (num2 == 200010)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.ReceiveGiftGoodsFull;
+                        ErrorType = global::BPProtocol.RequestErrorType.DataProcessing;
                     }
                     else if (num2 == 200011)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.PacketLastIndexDifferent;
+                        ErrorType = global::BPProtocol.RequestErrorType.LicenseKeyExpired;
                     }
                     else if (num2 == 200012)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.PacketInformationDifferent;
+                        ErrorType = global::BPProtocol.RequestErrorType.DataParsing;
                     }
                     else if (num2 == 300001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GuildNOTJoin;
+                        ErrorType = global::BPProtocol.RequestErrorType.DataMissing;
                     }
                     else if (num2 == 300002)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GuildBreakup;
+                        ErrorType = global::BPProtocol.RequestErrorType.DataIntegrityViolation;
                     }
                     else if (num2 == 300003)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GuildNotExist;
+                        ErrorType = global::BPProtocol.RequestErrorType.ReplacementResourcePrecondition;
                     }
                     else if (num2 == 300004)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GuildChattingCountMax;
+                        ErrorType = global::BPProtocol.RequestErrorType.InGameDataCheckFailure;
                     }
                     else if (num2 == 300005)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.ExceedingDailyGuildDonationCount;
+                        ErrorType = global::BPProtocol.RequestErrorType.QuestClearCallbackUnknown;
                     }
                     else if (num2 == 300006)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.GuildRankNotExists;
+                        ErrorType = global::BPProtocol.RequestErrorType.TooLongProcess;
                     }
                     else if (num2 == 1000001)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.NullReference;
+                        ErrorType = global::BPProtocol.RequestErrorType.UnknownReason;
                     }
                     else if (num2 == 1000002)
                     {
-                        ErrorType = global::BPProtocol.RequestErrorType.MissingList;
+                        ErrorType = global::BPProtocol.RequestErrorType.UnknownSpecialReason;
                     }
                     else
                     {

@@ -21,379 +21,379 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
 				case BPProtocol.RequestErrorType.None:
 					ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 					break;
-				case BPProtocol.RequestErrorType.AlreadyDone:
+				case BPProtocol.RequestErrorType.AuthenticationUserNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case BPProtocol.RequestErrorType.InvalidUrl:
+				case BPProtocol.RequestErrorType.AuthenticationExpired:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
-				case BPProtocol.RequestErrorType.DBBlocked:
+				case BPProtocol.RequestErrorType.AuthenticationNotAllowedCCU:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 					break;
-				case BPProtocol.RequestErrorType.InvalidProtocol:
+				case BPProtocol.RequestErrorType.AuthenticationLowVersion:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 					break;
-				case BPProtocol.RequestErrorType.TempPointError:
+				case BPProtocol.RequestErrorType.ClientVersionCacheNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
 					break;
-				case BPProtocol.RequestErrorType.TempPriorityError:
+				case BPProtocol.RequestErrorType.ClientVersionCacheOutdated:
 					ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
 					break;
-				case BPProtocol.RequestErrorType.ClientSaveFakeHack:
+				case BPProtocol.RequestErrorType.PlayerNotExist:
 					ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
 					break;
-				case BPProtocol.RequestErrorType.ClientSaveParityBitFakeHack:
+				case BPProtocol.RequestErrorType.UserNicknameDuplicate:
 					ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
 					break;
-				case BPProtocol.RequestErrorType.ClientSaveChecksumFakeHack:
+				case BPProtocol.RequestErrorType.UserNicknameContainStopword:
 					ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
 					break;
-				case BPProtocol.RequestErrorType.ServerSaveFakeHack:
+				case BPProtocol.RequestErrorType.PlayNextCrystalNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)201, dest);
 					break;
-				case BPProtocol.RequestErrorType.ServerSaveParityBitFakeHack:
+				case BPProtocol.RequestErrorType.PlayNextCrystalAlreadyExist:
 					ProtoBuf.ProtoWriter.WriteInt32((int)202, dest);
 					break;
-				case BPProtocol.RequestErrorType.LocalEditPlayData:
+				case BPProtocol.RequestErrorType.UsedCrystalNotExist:
 					ProtoBuf.ProtoWriter.WriteInt32((int)251, dest);
 					break;
-				case BPProtocol.RequestErrorType.WorkFastForward:
+				case BPProtocol.RequestErrorType.CharacterGachaNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)301, dest);
 					break;
-				case BPProtocol.RequestErrorType.WorkLowTSpeed:
+				case BPProtocol.RequestErrorType.CharacterGachaCantNotBuy:
 					ProtoBuf.ProtoWriter.WriteInt32((int)302, dest);
 					break;
-				case BPProtocol.RequestErrorType.WorkLowVSpeed:
+				case BPProtocol.RequestErrorType.CharacterCardSlotListFull:
 					ProtoBuf.ProtoWriter.WriteInt32((int)303, dest);
 					break;
-				case BPProtocol.RequestErrorType.ResourceModify:
+				case BPProtocol.RequestErrorType.CouponNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)401, dest);
 					break;
-				case BPProtocol.RequestErrorType.MultiLogin:
+				case BPProtocol.RequestErrorType.CouponGroupShareCountExceed:
 					ProtoBuf.ProtoWriter.WriteInt32((int)402, dest);
 					break;
-				case BPProtocol.RequestErrorType.MultiWifiLogin:
+				case BPProtocol.RequestErrorType.CouponCodeWrong:
 					ProtoBuf.ProtoWriter.WriteInt32((int)403, dest);
 					break;
-				case BPProtocol.RequestErrorType.InvalidResource:
+				case BPProtocol.RequestErrorType.CouponExpired:
 					ProtoBuf.ProtoWriter.WriteInt32((int)404, dest);
 					break;
-				case BPProtocol.RequestErrorType.InvalidActionCount:
+				case BPProtocol.RequestErrorType.CouponUserShareCountExceed:
 					ProtoBuf.ProtoWriter.WriteInt32((int)405, dest);
 					break;
-				case BPProtocol.RequestErrorType.ValidateCount:
+				case BPProtocol.RequestErrorType.CouponTypeExpiredToUse:
 					ProtoBuf.ProtoWriter.WriteInt32((int)406, dest);
 					break;
-				case BPProtocol.RequestErrorType.ValidateFakeError:
+				case BPProtocol.RequestErrorType.CouponNotTargetPlayer:
 					ProtoBuf.ProtoWriter.WriteInt32((int)407, dest);
 					break;
-				case BPProtocol.RequestErrorType.Event1:
+				case BPProtocol.RequestErrorType.StageContinueNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)501, dest);
 					break;
-				case BPProtocol.RequestErrorType.Event2:
+				case BPProtocol.RequestErrorType.AchievementNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)601, dest);
 					break;
-				case BPProtocol.RequestErrorType.UserInfo:
+				case BPProtocol.RequestErrorType.ItemNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)701, dest);
 					break;
-				case BPProtocol.RequestErrorType.UserCol:
+				case BPProtocol.RequestErrorType.PostNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1001, dest);
 					break;
-				case BPProtocol.RequestErrorType.UserPlat:
+				case BPProtocol.RequestErrorType.PostAllGetFailure:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1002, dest);
 					break;
-				case BPProtocol.RequestErrorType.UserBonus:
+				case BPProtocol.RequestErrorType.PostAllGetPostEmpty:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1003, dest);
 					break;
-				case BPProtocol.RequestErrorType.UserSpeedItem:
+				case BPProtocol.RequestErrorType.PostAllGetPostOutDated:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1004, dest);
 					break;
-				case BPProtocol.RequestErrorType.UserEquip:
+				case BPProtocol.RequestErrorType.PostAllGetAuthCallbackTypeNotAllowed:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1005, dest);
 					break;
-				case BPProtocol.RequestErrorType.UserChest:
+				case BPProtocol.RequestErrorType.PostAllGetExceedSlotCount:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1006, dest);
 					break;
-				case BPProtocol.RequestErrorType.HonorCardDeckIsEmpty:
+				case BPProtocol.RequestErrorType.MissionNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2001, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharacterLevel:
+				case BPProtocol.RequestErrorType.MissionReceivedInvalidTarget:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2002, dest);
 					break;
-				case BPProtocol.RequestErrorType.DeckLimitCount:
+				case BPProtocol.RequestErrorType.MissionReceiveConditionNotAchieved:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2003, dest);
 					break;
-				case BPProtocol.RequestErrorType.CardHeirs:
+				case BPProtocol.RequestErrorType.MissionAlreadyTakenReward:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2004, dest);
 					break;
-				case BPProtocol.RequestErrorType.LastStage:
+				case BPProtocol.RequestErrorType.MissionCantTakenReward:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2005, dest);
 					break;
-				case BPProtocol.RequestErrorType.PlatinumCount:
+				case BPProtocol.RequestErrorType.MissionUsageCountExceeds:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2006, dest);
 					break;
-				case BPProtocol.RequestErrorType.PlatinumPageCount:
+				case BPProtocol.RequestErrorType.MissionGetAuthenticatedCallbackTypeNotAllowed:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2007, dest);
 					break;
-				case BPProtocol.RequestErrorType.PlatinumSpeedItem:
+				case BPProtocol.RequestErrorType.MissionNotExpired:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2008, dest);
 					break;
-				case BPProtocol.RequestErrorType.PlatinumEquipItem:
+				case BPProtocol.RequestErrorType.MissionCantRefresh:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2009, dest);
 					break;
-				case BPProtocol.RequestErrorType.UpdateAppVersion:
+				case BPProtocol.RequestErrorType.DailyRewardAlreadyClaim:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2101, dest);
 					break;
-				case BPProtocol.RequestErrorType.UpdateTableVersion:
+				case BPProtocol.RequestErrorType.DailyRewardCantRefresh:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2102, dest);
 					break;
-				case BPProtocol.RequestErrorType.UpdateTableData:
+				case BPProtocol.RequestErrorType.DailyRewardReceiveResultNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2103, dest);
 					break;
-				case BPProtocol.RequestErrorType.SafeBoxCount:
+				case BPProtocol.RequestErrorType.IapPurchaseExists:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3001, dest);
 					break;
-				case BPProtocol.RequestErrorType.SafeBoxItem1:
+				case BPProtocol.RequestErrorType.IapPurchaseNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3002, dest);
 					break;
-				case BPProtocol.RequestErrorType.SafeBoxItem2:
+				case BPProtocol.RequestErrorType.IapPurchaseAlreadyComplete:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3003, dest);
 					break;
-				case BPProtocol.RequestErrorType.SafeBoxItem3:
+				case BPProtocol.RequestErrorType.IapPurchaseSandboxDuplicateCheck:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3004, dest);
 					break;
-				case BPProtocol.RequestErrorType.SafeBoxItem4:
+				case BPProtocol.RequestErrorType.IapPurchaseCompleteInProgress:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3005, dest);
 					break;
-				case BPProtocol.RequestErrorType.SafeBoxItem5:
+				case BPProtocol.RequestErrorType.IapPurchaseStockProductIdNotMatching:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3006, dest);
 					break;
-				case BPProtocol.RequestErrorType.GamePlay:
+				case BPProtocol.RequestErrorType.StageNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3501, dest);
 					break;
-				case BPProtocol.RequestErrorType.GameScoreLow:
+				case BPProtocol.RequestErrorType.StageActiveInCooltime:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3502, dest);
 					break;
-				case BPProtocol.RequestErrorType.GameActivity:
+				case BPProtocol.RequestErrorType.StageActiveLockCharacterUsed:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3503, dest);
 					break;
-				case BPProtocol.RequestErrorType.GameForceAttack1:
+				case BPProtocol.RequestErrorType.StageActiveDecoEmpty:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3504, dest);
 					break;
-				case BPProtocol.RequestErrorType.GameForceAttack2:
+				case BPProtocol.RequestErrorType.StageActiveDecoAmountExeceed:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3505, dest);
 					break;
-				case BPProtocol.RequestErrorType.JewelExchange:
+				case BPProtocol.RequestErrorType.RewardReceiveNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4001, dest);
 					break;
-				case BPProtocol.RequestErrorType.GachaCount:
+				case BPProtocol.RequestErrorType.RewardReceiveExceed:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4002, dest);
 					break;
-				case BPProtocol.RequestErrorType.GachaApCost:
+				case BPProtocol.RequestErrorType.RewardReceiveInvalid:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4003, dest);
 					break;
-				case BPProtocol.RequestErrorType.GachaCostLow:
+				case BPProtocol.RequestErrorType.RewardReceiveAlreadyExist:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4004, dest);
 					break;
-				case BPProtocol.RequestErrorType.GachaError:
+				case BPProtocol.RequestErrorType.PurchaseFail:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4005, dest);
 					break;
-				case BPProtocol.RequestErrorType.StoryClear:
+				case BPProtocol.RequestErrorType.ShareRewardNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5001, dest);
 					break;
-				case BPProtocol.RequestErrorType.StorySkipCount:
+				case BPProtocol.RequestErrorType.ShareRewardAlreadyComplete:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5002, dest);
 					break;
 				case BPProtocol.RequestErrorType.QuestAlreadyClear:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5003, dest);
 					break;
-				case BPProtocol.RequestErrorType.WorkOpen:
+				case BPProtocol.RequestErrorType.DataInvalid:
 					ProtoBuf.ProtoWriter.WriteInt32((int)6001, dest);
 					break;
-				case BPProtocol.RequestErrorType.WorkClose:
+				case BPProtocol.RequestErrorType.DataParseFail:
 					ProtoBuf.ProtoWriter.WriteInt32((int)6002, dest);
 					break;
-				case BPProtocol.RequestErrorType.WorkFinish:
+				case BPProtocol.RequestErrorType.RequestInvalid:
 					ProtoBuf.ProtoWriter.WriteInt32((int)6003, dest);
 					break;
-				case BPProtocol.RequestErrorType.WorkRequest:
+				case BPProtocol.RequestErrorType.RequestRetry:
 					ProtoBuf.ProtoWriter.WriteInt32((int)6004, dest);
 					break;
-				case BPProtocol.RequestErrorType.MineOpen:
+				case BPProtocol.RequestErrorType.CallbackUnknown:
 					ProtoBuf.ProtoWriter.WriteInt32((int)6201, dest);
 					break;
-				case BPProtocol.RequestErrorType.LimitedFestivalOpenFail:
+				case BPProtocol.RequestErrorType.CharacterNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7001, dest);
 					break;
-				case BPProtocol.RequestErrorType.LimitedFestivalBuyFail:
+				case BPProtocol.RequestErrorType.SubCharacterSameParent:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7002, dest);
 					break;
-				case BPProtocol.RequestErrorType.LimitedFestivalGachaError:
+				case BPProtocol.RequestErrorType.SubCharacterNotMain:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7003, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharacterOpen:
+				case BPProtocol.RequestErrorType.DecoItemNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)8001, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharacterAwakening:
+				case BPProtocol.RequestErrorType.DecoBuyNotBuyableItem:
 					ProtoBuf.ProtoWriter.WriteInt32((int)8002, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharacterEquipCharm:
+				case BPProtocol.RequestErrorType.DecoBuyItemCountExceed:
 					ProtoBuf.ProtoWriter.WriteInt32((int)8003, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharacterEquipScepter:
+				case BPProtocol.RequestErrorType.DecoItemExchangeCurrenyTypeMismatch:
 					ProtoBuf.ProtoWriter.WriteInt32((int)8004, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharmOpen:
+				case BPProtocol.RequestErrorType.CharacterCombineNotMatchGrade:
 					ProtoBuf.ProtoWriter.WriteInt32((int)9001, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharmSell:
+				case BPProtocol.RequestErrorType.CharacterCombineCantNotCombine:
 					ProtoBuf.ProtoWriter.WriteInt32((int)9002, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharmUpdate:
+				case BPProtocol.RequestErrorType.CharacterCombineLowCurrency:
 					ProtoBuf.ProtoWriter.WriteInt32((int)9003, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharmJewel:
+				case BPProtocol.RequestErrorType.CharacterCombineOverLockCount:
 					ProtoBuf.ProtoWriter.WriteInt32((int)9004, dest);
 					break;
-				case BPProtocol.RequestErrorType.DeckOpen:
+				case BPProtocol.RequestErrorType.FacebookAccountConnected:
 					ProtoBuf.ProtoWriter.WriteInt32((int)10001, dest);
 					break;
-				case BPProtocol.RequestErrorType.DeckSelect:
+				case BPProtocol.RequestErrorType.FacebookAuthenticationFailed:
 					ProtoBuf.ProtoWriter.WriteInt32((int)10002, dest);
 					break;
-				case BPProtocol.RequestErrorType.DeckLock:
+				case BPProtocol.RequestErrorType.FacebookInvalidData:
 					ProtoBuf.ProtoWriter.WriteInt32((int)10003, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharacterOpenEmpty:
+				case BPProtocol.RequestErrorType.PlayLogAlreadyGameOver:
 					ProtoBuf.ProtoWriter.WriteInt32((int)11001, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharacterInvalid:
+				case BPProtocol.RequestErrorType.PlayLogClosed:
 					ProtoBuf.ProtoWriter.WriteInt32((int)11002, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharacterConfirmAward:
+				case BPProtocol.RequestErrorType.PlayLogDorigenMaxAcquisitionExceed:
 					ProtoBuf.ProtoWriter.WriteInt32((int)11003, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharacterSelectAward:
+				case BPProtocol.RequestErrorType.PlayLogCrystalMaxAcquisitionExceed:
 					ProtoBuf.ProtoWriter.WriteInt32((int)11004, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharacterIsLock:
+				case BPProtocol.RequestErrorType.PlayLogScoreMaxAcquisitionExceed:
 					ProtoBuf.ProtoWriter.WriteInt32((int)11005, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharmOpenEmpty:
+				case BPProtocol.RequestErrorType.LifeSendCheckFriendCacheNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)12001, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharmInvalid:
+				case BPProtocol.RequestErrorType.LifeSendCheckSendTargetExceed:
 					ProtoBuf.ProtoWriter.WriteInt32((int)12002, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharmConfirmAward:
+				case BPProtocol.RequestErrorType.LifeSendCheckRecvTargetExceed:
 					ProtoBuf.ProtoWriter.WriteInt32((int)12003, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharmSelectAward:
+				case BPProtocol.RequestErrorType.LifeSendCheckAlreadyExists:
 					ProtoBuf.ProtoWriter.WriteInt32((int)12004, dest);
 					break;
-				case BPProtocol.RequestErrorType.CardCount:
+				case BPProtocol.RequestErrorType.LifeSendAlreadyDoneToday:
 					ProtoBuf.ProtoWriter.WriteInt32((int)13001, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharacterOpenParityBitFakeHack:
+				case BPProtocol.RequestErrorType.OBSOLETE_OldVersionPackage:
 					ProtoBuf.ProtoWriter.WriteInt32((int)100001, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharacterAwakeningParityBitFakeHack:
+				case BPProtocol.RequestErrorType.OBSOLETE_OldVersionData:
 					ProtoBuf.ProtoWriter.WriteInt32((int)100002, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharacterEquipCharmParityBitFakeHack:
+				case BPProtocol.RequestErrorType.OBSOLETE_OldVersionNice:
 					ProtoBuf.ProtoWriter.WriteInt32((int)100003, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharacterEquipScepterParityBitFakeHack:
+				case BPProtocol.RequestErrorType.OBSOLETE_NiceServerUnavailable:
 					ProtoBuf.ProtoWriter.WriteInt32((int)100004, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharmOpenParityBitFakeHack:
+				case BPProtocol.RequestErrorType.OBSOLETE_NiceLoginFailure:
 					ProtoBuf.ProtoWriter.WriteInt32((int)100005, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharmSellParityBitFakeHack:
+				case BPProtocol.RequestErrorType.OBSOLETE_NiceIdentityFailure:
 					ProtoBuf.ProtoWriter.WriteInt32((int)100006, dest);
 					break;
-				case BPProtocol.RequestErrorType.GameFreeValueFakeHack1:
+				case BPProtocol.RequestErrorType.OBSOLETE_OldVersionFacebookAuthentication:
 					ProtoBuf.ProtoWriter.WriteInt32((int)100051, dest);
 					break;
-				case BPProtocol.RequestErrorType.GameFreeValueFakeHack2:
+				case BPProtocol.RequestErrorType.OBSOLETE_OldVersionFacebookServerAuthentication:
 					ProtoBuf.ProtoWriter.WriteInt32((int)100052, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharacterOpenFakeHack:
+				case BPProtocol.RequestErrorType.OBSOLETE_StageCountInvalid:
 					ProtoBuf.ProtoWriter.WriteInt32((int)101001, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharacterAwakeningFakeHack:
+				case BPProtocol.RequestErrorType.OBSOLETE_StageMaintenanceByUser:
 					ProtoBuf.ProtoWriter.WriteInt32((int)101002, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharacterEquipCharmFakeHack:
+				case BPProtocol.RequestErrorType.OBSOLETE_StageInvalidCrystalLoot:
 					ProtoBuf.ProtoWriter.WriteInt32((int)101003, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharmOpenFakeHack:
+				case BPProtocol.RequestErrorType.OBSOLETE_IapMappingNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)102001, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharmSellFakeHack:
+				case BPProtocol.RequestErrorType.OBSOLETE_IapInitByPass:
 					ProtoBuf.ProtoWriter.WriteInt32((int)102002, dest);
 					break;
-				case BPProtocol.RequestErrorType.CharmUpdateFakeHack:
+				case BPProtocol.RequestErrorType.OBSOLETE_IapValidationServerFailure:
 					ProtoBuf.ProtoWriter.WriteInt32((int)102003, dest);
 					break;
-				case BPProtocol.RequestErrorType.SchemaInvalidColumn:
+				case BPProtocol.RequestErrorType.Database:
 					ProtoBuf.ProtoWriter.WriteInt32((int)200001, dest);
 					break;
-				case BPProtocol.RequestErrorType.SchemaInvalidTableName:
+				case BPProtocol.RequestErrorType.ExternalRequest:
 					ProtoBuf.ProtoWriter.WriteInt32((int)200002, dest);
 					break;
-				case BPProtocol.RequestErrorType.SchemaDuplicateColumn:
+				case BPProtocol.RequestErrorType.CloudServer:
 					ProtoBuf.ProtoWriter.WriteInt32((int)200003, dest);
 					break;
-				case BPProtocol.RequestErrorType.SchemaPkDuplicateColumn:
+				case BPProtocol.RequestErrorType.CloudCache:
 					ProtoBuf.ProtoWriter.WriteInt32((int)200004, dest);
 					break;
-				case BPProtocol.RequestErrorType.SchemaEmptyColumnName:
+				case BPProtocol.RequestErrorType.Deploy:
 					ProtoBuf.ProtoWriter.WriteInt32((int)200005, dest);
 					break;
-				case BPProtocol.RequestErrorType.SchemaEmptyColumnToken:
+				case BPProtocol.RequestErrorType.Copy:
 					ProtoBuf.ProtoWriter.WriteInt32((int)200006, dest);
 					break;
-				case BPProtocol.RequestErrorType.SchemaColumnPromotionFail:
+				case BPProtocol.RequestErrorType.CrontabJob:
 					ProtoBuf.ProtoWriter.WriteInt32((int)200007, dest);
 					break;
-				case BPProtocol.RequestErrorType.SchemaDuplicateGroupColumn:
+				case BPProtocol.RequestErrorType.CrontabTimer:
 					ProtoBuf.ProtoWriter.WriteInt32((int)200008, dest);
 					break;
-				case BPProtocol.RequestErrorType.SchemaInvalidTcuxField:
+				case BPProtocol.RequestErrorType.FileAccess:
 					ProtoBuf.ProtoWriter.WriteInt32((int)200009, dest);
 					break;
-				case BPProtocol.RequestErrorType.SchemaFkFieldOveruse:
+				case BPProtocol.RequestErrorType.DataProcessing:
 					ProtoBuf.ProtoWriter.WriteInt32((int)200010, dest);
 					break;
-				case BPProtocol.RequestErrorType.SchemaFkTableNotExist:
+				case BPProtocol.RequestErrorType.LicenseKeyExpired:
 					ProtoBuf.ProtoWriter.WriteInt32((int)200011, dest);
 					break;
-				case BPProtocol.RequestErrorType.SchemaFkFieldMissMatch:
+				case BPProtocol.RequestErrorType.DataParsing:
 					ProtoBuf.ProtoWriter.WriteInt32((int)200012, dest);
 					break;
-				case BPProtocol.RequestErrorType.SqlInvalidSql:
+				case BPProtocol.RequestErrorType.DataMissing:
 					ProtoBuf.ProtoWriter.WriteInt32((int)300001, dest);
 					break;
-				case BPProtocol.RequestErrorType.SqlInvalidTableName:
+				case BPProtocol.RequestErrorType.DataIntegrityViolation:
 					ProtoBuf.ProtoWriter.WriteInt32((int)300002, dest);
 					break;
-				case BPProtocol.RequestErrorType.SqlInvalidColumnName:
+				case BPProtocol.RequestErrorType.ReplacementResourcePrecondition:
 					ProtoBuf.ProtoWriter.WriteInt32((int)300003, dest);
 					break;
-				case BPProtocol.RequestErrorType.SqlInvalidColumnValue:
+				case BPProtocol.RequestErrorType.InGameDataCheckFailure:
 					ProtoBuf.ProtoWriter.WriteInt32((int)300004, dest);
 					break;
-				case BPProtocol.RequestErrorType.SqlDuplicateIndex:
+				case BPProtocol.RequestErrorType.QuestClearCallbackUnknown:
 					ProtoBuf.ProtoWriter.WriteInt32((int)300005, dest);
 					break;
-				case BPProtocol.RequestErrorType.SqlDuplicatePk:
+				case BPProtocol.RequestErrorType.TooLongProcess:
 					ProtoBuf.ProtoWriter.WriteInt32((int)300006, dest);
 					break;
-				case BPProtocol.RequestErrorType.MockServerError1:
+				case BPProtocol.RequestErrorType.UnknownReason:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1000001, dest);
 					break;
-				case BPProtocol.RequestErrorType.MockServerError2:
+				case BPProtocol.RequestErrorType.UnknownSpecialReason:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1000002, dest);
 					break;
 				default:
