@@ -833,7 +833,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
 
     private static global::BPProtocol.FriendsCacheInfo Read(global::BPProtocol.FriendsCacheInfo obj, global::ProtoBuf.ProtoReader reader)
     {
-        global::BPProtocol.PlatformType key0000 = default(global::BPProtocol.PlatformType);
+        global::BPProtocol.PlatformType platform = default(global::BPProtocol.PlatformType);
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
@@ -868,23 +868,23 @@ public sealed partial class PrecompiledSerializer : TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(object_ = new global::BPProtocol.FriendsCacheInfo(), reader);
                             obj = (global::BPProtocol.FriendsCacheInfo)object_;
                         }
-                        int key = reader.ReadInt32();
-                        switch (key)
+                        int wireValue = reader.ReadInt32();
+                        switch (wireValue)
                         {
                             default:
-                                reader.ThrowEnumException(typeof(global::BPProtocol.PlatformType), key);
+                                reader.ThrowEnumException(typeof(global::BPProtocol.PlatformType), wireValue);
                                 break;
                             case (int)0:
-                                key0000 = global::BPProtocol.PlatformType.None;
+                                platform = global::BPProtocol.PlatformType.None;
                                 break;
                             case (int)1:
-                                key0000 = global::BPProtocol.PlatformType.GuestId;
+                                platform = global::BPProtocol.PlatformType.GuestId;
                                 break;
                             case (int)2:
-                                key0000 = global::BPProtocol.PlatformType.FaceBook;
+                                platform = global::BPProtocol.PlatformType.FaceBook;
                                 break;
                         }
-                        global::BPProtocol.PlatformType value = key0000;
+                        global::BPProtocol.PlatformType value = platform;
                         obj.Platform = value;
                         break;
                     }

@@ -100,11 +100,11 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 
 		static void Write(global::BPProtocol.DailyRewardRefreshResult obj, ProtoWriter dest)
 		{{if(obj.GetType() != typeof(global::BPProtocol.DailyRewardRefreshResult))TypeModel.ThrowUnexpectedSubtype(typeof(global::BPProtocol.DailyRewardRefreshResult), obj.GetType());}
-			if(obj.RoulletteList != null) { var __key = obj.RoulletteList; foreach(var key in __key)
+			if(obj.RoulletteList != null) { var list = obj.RoulletteList; foreach(var item in list)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem(key, dest);
-                Write(key, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}}
 			{
@@ -202,11 +202,11 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 
 		static void Write(global::BPProtocol.DecoEquipRequest obj, ProtoWriter dest)
 		{{if(obj.GetType() != typeof(global::BPProtocol.DecoEquipRequest))TypeModel.ThrowUnexpectedSubtype(typeof(global::BPProtocol.DecoEquipRequest), obj.GetType());}
-			if(obj.decoList != null) { var __key = obj.decoList; foreach(var key in __key)
+			if(obj.decoList != null) { var list = obj.decoList; foreach(var item in list)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem(key, dest);
-                Write(key, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}}
 		}
@@ -291,11 +291,11 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 
 		static void Write(global::BPProtocol.DecoInfoResult obj, ProtoWriter dest)
 		{{if(obj.GetType() != typeof(global::BPProtocol.DecoInfoResult))TypeModel.ThrowUnexpectedSubtype(typeof(global::BPProtocol.DecoInfoResult), obj.GetType());}
-			if(obj.decoList != null) { var __key = obj.decoList; foreach(var key in __key)
+			if(obj.decoList != null) { var list = obj.decoList; foreach(var item in list)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem(key, dest);
-                Write(key, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}}
 		}
