@@ -1,10 +1,4 @@
 using System;
-#if FEAT_IKVM
-using Type = IKVM.Reflection.Type;
-using IKVM.Reflection;
-#else
-using System.Reflection.Emit;
-#endif
     public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
     {
         private static global::BPProtocol.UserLoginResultMessage Read(global::BPProtocol.UserLoginResultMessage obj, ProtoBuf.ProtoReader reader)
@@ -586,4 +580,3 @@ using System.Reflection.Emit;
             }
         }
     }
-#pragma warning restore 1591, 0612, 3021
