@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BPProtocol.Tests
 {
-    // One test a job of ../shared/jobs.md: each type the job names, filled with non-default values,
+    // One test for each use of the protocol: each type it names, filled with non-default values,
     // goes through new PrecompiledSerializer() and comes back with every member.
     public class JobTests
     {
