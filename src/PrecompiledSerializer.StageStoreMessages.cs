@@ -23,23 +23,23 @@ public sealed partial class PrecompiledSerializer : TypeModel
             switch (playType)
             {
                 case global::BPProtocol.PlayType.PartitionRoyale:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
 
                 case global::BPProtocol.PlayType.Water:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
 
                 case global::BPProtocol.PlayType.Postbox:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
 
                 case global::BPProtocol.PlayType.Training0:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                     break;
 
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)playType);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, playType);
                     break;
             }
         }
@@ -68,11 +68,11 @@ public sealed partial class PrecompiledSerializer : TypeModel
             switch (field)
             {
                 case 1:
-                    if ((object)obj == null) { global::BPProtocol.StageEnterRequestMessage instance = new global::BPProtocol.StageEnterRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageEnterRequestMessage instance = new global::BPProtocol.StageEnterRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     obj.Stage = reader.ReadInt32();
                     break;
                 case 2:
-                    if ((object)obj == null) { global::BPProtocol.StageEnterRequestMessage instance = new global::BPProtocol.StageEnterRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageEnterRequestMessage instance = new global::BPProtocol.StageEnterRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     int value = reader.ReadInt32();
                     switch (value)
                     {
@@ -96,7 +96,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
                     obj.PlayType = playType;
                     break;
                 case 3:
-                    if ((object)obj == null) { global::BPProtocol.StageEnterRequestMessage instance = new global::BPProtocol.StageEnterRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageEnterRequestMessage instance = new global::BPProtocol.StageEnterRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     global::System.Collections.Generic.List<global::BPProtocol.ItemInfo> list = obj.ItemUse;
                     global::System.Collections.Generic.List<global::BPProtocol.ItemInfo> original = list;
                     if (list == null) list = new global::System.Collections.Generic.List<global::BPProtocol.ItemInfo>();
@@ -110,12 +110,12 @@ public sealed partial class PrecompiledSerializer : TypeModel
                     if (original != list) obj.ItemUse = list;
                     break;
                 default:
-                    if ((object)obj == null) { global::BPProtocol.StageEnterRequestMessage instance = new global::BPProtocol.StageEnterRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageEnterRequestMessage instance = new global::BPProtocol.StageEnterRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     reader.SkipField();
                     break;
             }
         }
-        if ((object)obj == null) { global::BPProtocol.StageEnterRequestMessage instance = new global::BPProtocol.StageEnterRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+        if (obj == null) { global::BPProtocol.StageEnterRequestMessage instance = new global::BPProtocol.StageEnterRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
         return obj;
     }
     private static void Write(global::BPProtocol.StageEnterResultMessage obj, global::ProtoBuf.ProtoWriter writer)
@@ -131,12 +131,12 @@ public sealed partial class PrecompiledSerializer : TypeModel
             switch (field)
             {
                 default:
-                    if ((object)obj == null) { global::BPProtocol.StageEnterResultMessage instance = new global::BPProtocol.StageEnterResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageEnterResultMessage instance = new global::BPProtocol.StageEnterResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     reader.SkipField();
                     break;
             }
         }
-        if ((object)obj == null) { global::BPProtocol.StageEnterResultMessage instance = new global::BPProtocol.StageEnterResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+        if (obj == null) { global::BPProtocol.StageEnterResultMessage instance = new global::BPProtocol.StageEnterResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
         return obj;
     }
     private static void Write(global::BPProtocol.StageClearRequestMessage obj, global::ProtoBuf.ProtoWriter writer)
@@ -167,23 +167,23 @@ public sealed partial class PrecompiledSerializer : TypeModel
             switch (playType)
             {
                 case global::BPProtocol.PlayType.PartitionRoyale:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
 
                 case global::BPProtocol.PlayType.Water:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
 
                 case global::BPProtocol.PlayType.Postbox:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
 
                 case global::BPProtocol.PlayType.Training0:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                     break;
 
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)playType);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, playType);
                     break;
             }
         }
@@ -221,19 +221,19 @@ public sealed partial class PrecompiledSerializer : TypeModel
             switch (field)
             {
                 case 1:
-                    if ((object)obj == null) { global::BPProtocol.StageClearRequestMessage instance = new global::BPProtocol.StageClearRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageClearRequestMessage instance = new global::BPProtocol.StageClearRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     obj.Stage = reader.ReadInt32();
                     break;
                 case 2:
-                    if ((object)obj == null) { global::BPProtocol.StageClearRequestMessage instance = new global::BPProtocol.StageClearRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageClearRequestMessage instance = new global::BPProtocol.StageClearRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     obj.Score = reader.ReadInt32();
                     break;
                 case 3:
-                    if ((object)obj == null) { global::BPProtocol.StageClearRequestMessage instance = new global::BPProtocol.StageClearRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageClearRequestMessage instance = new global::BPProtocol.StageClearRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     obj.IsSuccess = reader.ReadBoolean();
                     break;
                 case 4:
-                    if ((object)obj == null) { global::BPProtocol.StageClearRequestMessage instance = new global::BPProtocol.StageClearRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageClearRequestMessage instance = new global::BPProtocol.StageClearRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     int value = reader.ReadInt32();
                     switch (value)
                     {
@@ -257,7 +257,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
                     obj.PlayType = playType;
                     break;
                 case 5:
-                    if ((object)obj == null) { global::BPProtocol.StageClearRequestMessage instance = new global::BPProtocol.StageClearRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageClearRequestMessage instance = new global::BPProtocol.StageClearRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     global::System.Collections.Generic.List<global::BPProtocol.ItemInfo> list = obj.ItemUse;
                     global::System.Collections.Generic.List<global::BPProtocol.ItemInfo> original = list;
                     if (list == null) list = new global::System.Collections.Generic.List<global::BPProtocol.ItemInfo>();
@@ -271,7 +271,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
                     if (original != list) obj.ItemUse = list;
                     break;
                 case 6:
-                    if ((object)obj == null) { global::BPProtocol.StageClearRequestMessage instance = new global::BPProtocol.StageClearRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageClearRequestMessage instance = new global::BPProtocol.StageClearRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     global::BPProtocol.PlayLogInfo existing = obj.PlayLog;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::BPProtocol.PlayLogInfo playLog = Read(existing, reader);
@@ -279,12 +279,12 @@ public sealed partial class PrecompiledSerializer : TypeModel
                     if (playLog != null) obj.PlayLog = playLog;
                     break;
                 default:
-                    if ((object)obj == null) { global::BPProtocol.StageClearRequestMessage instance = new global::BPProtocol.StageClearRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageClearRequestMessage instance = new global::BPProtocol.StageClearRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     reader.SkipField();
                     break;
             }
         }
-        if ((object)obj == null) { global::BPProtocol.StageClearRequestMessage instance = new global::BPProtocol.StageClearRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+        if (obj == null) { global::BPProtocol.StageClearRequestMessage instance = new global::BPProtocol.StageClearRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
         return obj;
     }
     private static void Write(global::BPProtocol.StageClearResultMessage obj, global::ProtoBuf.ProtoWriter writer)
@@ -326,11 +326,11 @@ public sealed partial class PrecompiledSerializer : TypeModel
             switch (field)
             {
                 case 1:
-                    if ((object)obj == null) { global::BPProtocol.StageClearResultMessage instance = new global::BPProtocol.StageClearResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageClearResultMessage instance = new global::BPProtocol.StageClearResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     obj.Ranking = reader.ReadInt64();
                     break;
                 case 2:
-                    if ((object)obj == null) { global::BPProtocol.StageClearResultMessage instance = new global::BPProtocol.StageClearResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageClearResultMessage instance = new global::BPProtocol.StageClearResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     global::System.Collections.Generic.List<global::BPProtocol.StageClearRewardInfo> list = obj.RewardInfos;
                     global::System.Collections.Generic.List<global::BPProtocol.StageClearRewardInfo> original = list;
                     if (list == null) list = new global::System.Collections.Generic.List<global::BPProtocol.StageClearRewardInfo>();
@@ -344,16 +344,16 @@ public sealed partial class PrecompiledSerializer : TypeModel
                     if (original != list) obj.RewardInfos = list;
                     break;
                 case 3:
-                    if ((object)obj == null) { global::BPProtocol.StageClearResultMessage instance = new global::BPProtocol.StageClearResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageClearResultMessage instance = new global::BPProtocol.StageClearResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     obj.ReceivedRewardTier = reader.ReadInt32();
                     break;
                 default:
-                    if ((object)obj == null) { global::BPProtocol.StageClearResultMessage instance = new global::BPProtocol.StageClearResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageClearResultMessage instance = new global::BPProtocol.StageClearResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     reader.SkipField();
                     break;
             }
         }
-        if ((object)obj == null) { global::BPProtocol.StageClearResultMessage instance = new global::BPProtocol.StageClearResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+        if (obj == null) { global::BPProtocol.StageClearResultMessage instance = new global::BPProtocol.StageClearResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
         return obj;
     }
     private static void Write(global::BPProtocol.StageContinueRequestMessage obj, global::ProtoBuf.ProtoWriter writer)
@@ -372,23 +372,23 @@ public sealed partial class PrecompiledSerializer : TypeModel
             switch (playType)
             {
                 case global::BPProtocol.PlayType.PartitionRoyale:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
 
                 case global::BPProtocol.PlayType.Water:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
 
                 case global::BPProtocol.PlayType.Postbox:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
 
                 case global::BPProtocol.PlayType.Training0:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                     break;
 
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)playType);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, playType);
                     break;
             }
         }
@@ -403,11 +403,11 @@ public sealed partial class PrecompiledSerializer : TypeModel
             switch (field)
             {
                 case 1:
-                    if ((object)obj == null) { global::BPProtocol.StageContinueRequestMessage instance = new global::BPProtocol.StageContinueRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageContinueRequestMessage instance = new global::BPProtocol.StageContinueRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     obj.Stage = reader.ReadInt32();
                     break;
                 case 2:
-                    if ((object)obj == null) { global::BPProtocol.StageContinueRequestMessage instance = new global::BPProtocol.StageContinueRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageContinueRequestMessage instance = new global::BPProtocol.StageContinueRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     int value = reader.ReadInt32();
                     switch (value)
                     {
@@ -431,12 +431,12 @@ public sealed partial class PrecompiledSerializer : TypeModel
                     obj.PlayType = playType;
                     break;
                 default:
-                    if ((object)obj == null) { global::BPProtocol.StageContinueRequestMessage instance = new global::BPProtocol.StageContinueRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageContinueRequestMessage instance = new global::BPProtocol.StageContinueRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     reader.SkipField();
                     break;
             }
         }
-        if ((object)obj == null) { global::BPProtocol.StageContinueRequestMessage instance = new global::BPProtocol.StageContinueRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+        if (obj == null) { global::BPProtocol.StageContinueRequestMessage instance = new global::BPProtocol.StageContinueRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
         return obj;
     }
     private static void Write(global::BPProtocol.StageContinueResultMessage obj, global::ProtoBuf.ProtoWriter writer)
@@ -452,12 +452,12 @@ public sealed partial class PrecompiledSerializer : TypeModel
             switch (field)
             {
                 default:
-                    if ((object)obj == null) { global::BPProtocol.StageContinueResultMessage instance = new global::BPProtocol.StageContinueResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StageContinueResultMessage instance = new global::BPProtocol.StageContinueResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     reader.SkipField();
                     break;
             }
         }
-        if ((object)obj == null) { global::BPProtocol.StageContinueResultMessage instance = new global::BPProtocol.StageContinueResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+        if (obj == null) { global::BPProtocol.StageContinueResultMessage instance = new global::BPProtocol.StageContinueResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
         return obj;
     }
     private static void Write(global::BPProtocol.StoreStockBuyRequestMessage obj, global::ProtoBuf.ProtoWriter writer)
@@ -479,16 +479,16 @@ public sealed partial class PrecompiledSerializer : TypeModel
             switch (field)
             {
                 case 1:
-                    if ((object)obj == null) { global::BPProtocol.StoreStockBuyRequestMessage instance = new global::BPProtocol.StoreStockBuyRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StoreStockBuyRequestMessage instance = new global::BPProtocol.StoreStockBuyRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     obj.StockId = reader.ReadInt32();
                     break;
                 default:
-                    if ((object)obj == null) { global::BPProtocol.StoreStockBuyRequestMessage instance = new global::BPProtocol.StoreStockBuyRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StoreStockBuyRequestMessage instance = new global::BPProtocol.StoreStockBuyRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     reader.SkipField();
                     break;
             }
         }
-        if ((object)obj == null) { global::BPProtocol.StoreStockBuyRequestMessage instance = new global::BPProtocol.StoreStockBuyRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+        if (obj == null) { global::BPProtocol.StoreStockBuyRequestMessage instance = new global::BPProtocol.StoreStockBuyRequestMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
         return obj;
     }
     private static void Write(global::BPProtocol.StoreStockBuyResultMessage obj, global::ProtoBuf.ProtoWriter writer)
@@ -513,7 +513,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
             switch (field)
             {
                 case 1:
-                    if ((object)obj == null) { global::BPProtocol.StoreStockBuyResultMessage instance = new global::BPProtocol.StoreStockBuyResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StoreStockBuyResultMessage instance = new global::BPProtocol.StoreStockBuyResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     global::BPProtocol.RewardResultInfo existing = obj.RewardResult;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::BPProtocol.RewardResultInfo rewardResult = Read(existing, reader);
@@ -521,12 +521,12 @@ public sealed partial class PrecompiledSerializer : TypeModel
                     if (rewardResult != null) obj.RewardResult = rewardResult;
                     break;
                 default:
-                    if ((object)obj == null) { global::BPProtocol.StoreStockBuyResultMessage instance = new global::BPProtocol.StoreStockBuyResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+                    if (obj == null) { global::BPProtocol.StoreStockBuyResultMessage instance = new global::BPProtocol.StoreStockBuyResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
                     reader.SkipField();
                     break;
             }
         }
-        if ((object)obj == null) { global::BPProtocol.StoreStockBuyResultMessage instance = new global::BPProtocol.StoreStockBuyResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
+        if (obj == null) { global::BPProtocol.StoreStockBuyResultMessage instance = new global::BPProtocol.StoreStockBuyResultMessage();global::ProtoBuf.ProtoReader.NoteObject(instance, reader);obj = instance; }
         return obj;
     }
     private static void Write(global::BPProtocol.UserJoinRequestMessage obj, global::ProtoBuf.ProtoWriter writer)
@@ -553,19 +553,19 @@ public sealed partial class PrecompiledSerializer : TypeModel
             switch (platform)
             {
                 case global::BPProtocol.DevicePlatformType.Unknown:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
 
                 case global::BPProtocol.DevicePlatformType.Android:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
 
                 case global::BPProtocol.DevicePlatformType.iOS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
 
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)platform);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, platform);
                     break;
             }
         }
